@@ -10,7 +10,7 @@ namespace Lan
     /// shared by the whole program. Only fields marked public can be read outside this class. None
     /// of them is const or readonly, so any assignment changes the value for every later reader.
     /// </summary>
-    public class Language
+    public partial class Language
     {
         static int Lan = 0;
         /// <summary>
