@@ -9,7 +9,7 @@ namespace ArmouryKeyboard
     /// <summary>
     /// Lighting_BacklightConfig
     /// </summary>
-    public class Lighting_BacklightConfig : UserControl, IComponentConnector
+    public partial class Lighting_BacklightConfig : UserControl
     {
         private const int SIZE = 104;
         
@@ -18,32 +18,6 @@ namespace ArmouryKeyboard
         /// </summary>
         private const int POSITION_X = 308;
         private const int POSITION_Y = 91;
-        #pragma warning disable 169
-        internal System.Windows.Controls.Canvas MainCanvas;
-        internal System.Windows.Controls.Button btnBack;
-        internal System.Windows.Controls.CheckBox ckAll;
-        internal System.Windows.Controls.CheckBox ckWASD;
-        internal System.Windows.Controls.CheckBox ckQWER;
-        internal System.Windows.Controls.CheckBox ckNumbers;
-        internal System.Windows.Controls.CheckBox ckFnKeys;
-        internal System.Windows.Controls.CheckBox ckArrowKeys;
-        internal System.Windows.Controls.Button btnAdd;
-        internal System.Windows.Controls.Button btnDelete;
-        internal System.Windows.Controls.ListView lvAddEffect;
-        internal System.Windows.Controls.ListView lvEffect;
-        internal System.Windows.Controls.Label lblColor;
-        internal System.Windows.Controls.StackPanel ucColorUpDown;
-        internal ArmouryKeyboard.NumericUpDown ucColorR;
-        internal ArmouryKeyboard.NumericUpDown ucColorG;
-        internal ArmouryKeyboard.NumericUpDown ucColorB;
-        internal System.Windows.Controls.Label lblSpeed;
-        internal System.Windows.Controls.Image imgDuration_breathing;
-        internal System.Windows.Controls.StackPanel spSpeed;
-        internal System.Windows.Controls.RadioButton rbSpeed_Slow;
-        internal System.Windows.Controls.RadioButton rbSpeed_Normal;
-        internal System.Windows.Controls.RadioButton rbSpeed_Fast;
-        #pragma warning restore 169
-        private bool _contentLoaded;
         
         /// <summary>
         /// ckKeys
@@ -547,10 +521,31 @@ namespace ArmouryKeyboard
         
         private void OnClick(object sender, EventArgs e)
         {
+            if ((sender == this.btnBack))
+            {
+                MainPage.GetInstance().StopBacklightConfig();
+            }
         }
         
         private void OnCheck(object sender, RoutedEventArgs e)
         {
+            bool isChecked = (((CheckBox)(sender)).IsChecked == true);
+            if ((sender == this.ckWASD))
+            {
+                if (isChecked) { this.ShowWASD(); } else { this.HideWASD(); }
+            }
+            else if ((sender == this.ckNumbers))
+            {
+                if (isChecked) { this.ShowNumber(); } else { this.HideNumber(); }
+            }
+            else if ((sender == this.ckFnKeys))
+            {
+                if (isChecked) { this.ShowFnKeys(); } else { this.HideFnKeys(); }
+            }
+            else if ((sender == this.ckArrowKeys))
+            {
+                if (isChecked) { this.ShowArrowKeys(); } else { this.HideArrowKeys(); }
+            }
         }
         
         private void OnMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -559,126 +554,6 @@ namespace ArmouryKeyboard
         
         private void OnPreviewMouseMove(object sender, MouseEventArgs e)
         {
-        }
-        
-        /// <summary>
-        /// InitializeComponent
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public void InitializeComponent()
-        {
-            if (this._contentLoaded)
-            {
-                return;
-            }
-            this._contentLoaded = true;
-            System.Uri resourceLocater = new System.Uri("/ArmouryKeyboard;component/lighting_backlightconfig.xaml", System.UriKind.Relative);
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        internal System.Delegate _CreateDelegate(System.Type delegateType, string handler)
-        {
-            return System.Delegate.CreateDelegate(delegateType, this, handler);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
-        {
-            switch (connectionId)
-            {
-            case 1:
-                this.MainCanvas = ((System.Windows.Controls.Canvas)(target));
-                return;
-            case 2:
-                this.btnBack = ((System.Windows.Controls.Button)(target));
-                this.btnBack.Click += new System.Windows.RoutedEventHandler(this.OnClick);
-                return;
-            case 3:
-                this.ckAll = ((System.Windows.Controls.CheckBox)(target));
-                this.ckAll.Checked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                this.ckAll.Unchecked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                return;
-            case 4:
-                this.ckWASD = ((System.Windows.Controls.CheckBox)(target));
-                this.ckWASD.Checked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                this.ckWASD.Unchecked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                return;
-            case 5:
-                this.ckQWER = ((System.Windows.Controls.CheckBox)(target));
-                this.ckQWER.Checked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                this.ckQWER.Unchecked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                return;
-            case 6:
-                this.ckNumbers = ((System.Windows.Controls.CheckBox)(target));
-                this.ckNumbers.Checked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                this.ckNumbers.Unchecked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                return;
-            case 7:
-                this.ckFnKeys = ((System.Windows.Controls.CheckBox)(target));
-                this.ckFnKeys.Checked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                this.ckFnKeys.Unchecked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                return;
-            case 8:
-                this.ckArrowKeys = ((System.Windows.Controls.CheckBox)(target));
-                this.ckArrowKeys.Checked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                this.ckArrowKeys.Unchecked += new System.Windows.RoutedEventHandler(this.OnCheck);
-                return;
-            case 9:
-                this.btnAdd = ((System.Windows.Controls.Button)(target));
-                this.btnAdd.Click += new System.Windows.RoutedEventHandler(this.OnClick);
-                return;
-            case 10:
-                this.btnDelete = ((System.Windows.Controls.Button)(target));
-                this.btnDelete.Click += new System.Windows.RoutedEventHandler(this.OnClick);
-                return;
-            case 11:
-                this.lvAddEffect = ((System.Windows.Controls.ListView)(target));
-                this.lvAddEffect.SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(this.OnSelectionChanged);
-                return;
-            case 12:
-                this.lvEffect = ((System.Windows.Controls.ListView)(target));
-                this.lvEffect.SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(this.OnSelectionChanged);
-                return;
-            case 13:
-                this.lblColor = ((System.Windows.Controls.Label)(target));
-                return;
-            case 14:
-                this.ucColorUpDown = ((System.Windows.Controls.StackPanel)(target));
-                return;
-            case 15:
-                this.ucColorR = ((ArmouryKeyboard.NumericUpDown)(target));
-                return;
-            case 16:
-                this.ucColorG = ((ArmouryKeyboard.NumericUpDown)(target));
-                return;
-            case 17:
-                this.ucColorB = ((ArmouryKeyboard.NumericUpDown)(target));
-                return;
-            case 18:
-                this.lblSpeed = ((System.Windows.Controls.Label)(target));
-                return;
-            case 19:
-                this.imgDuration_breathing = ((System.Windows.Controls.Image)(target));
-                return;
-            case 20:
-                this.spSpeed = ((System.Windows.Controls.StackPanel)(target));
-                return;
-            case 21:
-                this.rbSpeed_Slow = ((System.Windows.Controls.RadioButton)(target));
-                return;
-            case 22:
-                this.rbSpeed_Normal = ((System.Windows.Controls.RadioButton)(target));
-                return;
-            case 23:
-                this.rbSpeed_Fast = ((System.Windows.Controls.RadioButton)(target));
-                return;
-            }
-            this._contentLoaded = true;
         }
         
         /// <summary>
