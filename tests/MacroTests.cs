@@ -84,8 +84,13 @@ namespace Tests
         {
             Assert.Equal(new[] { "A", "Press" }, KeyMacro.GetKeyData((byte)0x04));
             Assert.Equal(new[] { "A", "Release" }, KeyMacro.GetKeyData((byte)0x84));
-            Assert.Equal(0x04, KeyMacro.GetKeyScanCode("A", "Press"));
-            Assert.Equal(0x84, KeyMacro.GetKeyScanCode("A", "Release"));
+            Assert.Equal(new[] { "Keyboard Paste", "Press" }, KeyMacro.GetKeyData((byte)0x7D));
+            for (int code = 1; code < 256; code++)
+            {
+                string[] key = KeyMacro.GetKeyData((byte)code);
+                if (key[0] != "")
+                    Assert.Equal(code, KeyMacro.GetKeyScanCode(key[0], key[1]));
+            }
             Assert.Equal(new[] { "A", "Press" }, KeyMacro.GetKeyData("Press,A"));
             Assert.Equal(new[] { "", "" }, KeyMacro.GetKeyData("no comma"));
         }
