@@ -135,8 +135,6 @@ int WritePrivateProfileString(const char *section, const char *key, const char *
     FILE *f;
     if (data == NULL)
         data = calloc(1, 1);
-    if (val == NULL)
-        val = "";
 
     f = fopen(path, "wb");
     if (f == NULL) {
@@ -155,7 +153,7 @@ int WritePrivateProfileString(const char *section, const char *key, const char *
     fwrite(data, 1, cut - data, f);
     if (cut > data && cut[-1] != '\n')
         fputc('\n', f);
-    if (found || section_end != NULL)
+    if (section_end != NULL) /* also set when the key was found */
         fprintf(f, "%s=%s\n", key, val);
     else
         fprintf(f, "[%s]\n%s=%s\n", section, key, val);
