@@ -56,6 +56,18 @@ namespace Tests
         }
 
         [Fact]
+        public void RightWindowsKeyIsRecordedAsPressThenRelease()
+        {
+            Start();
+
+            KeyMacro.Macrox press = KeyMacro.RecordMacro(Keyboard(0x5B, 0));
+            KeyMacro.Macrox release = KeyMacro.RecordMacro(Keyboard(0x5B, 1));
+
+            Assert.Equal(new[] { "R-Win", "Press" }, new[] { press.Button, press.Action });
+            Assert.Equal(new[] { "R-Win", "Release" }, new[] { release.Button, release.Action });
+        }
+
+        [Fact]
         public void MouseButtonsAndWheelNotchesBecomeSteps()
         {
             Start();

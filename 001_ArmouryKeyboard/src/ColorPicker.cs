@@ -391,9 +391,8 @@ namespace ArmouryKeyboard
                 if ((e.LeftButton != System.Windows.Input.MouseButtonState.Pressed) || (!btn.IsMouseCaptured)) { return; }
                 Canvas c = sender as Canvas;
                 Point p = e.GetPosition(c);
-                // The centre used here is 91, not 125, although the canvas is also 250 pixels, so
-                // the hue computed while dragging differs from the one on click.
-                double ang = Math.Atan2(p.X - 91, -(p.Y - 91));
+                // The same centre as a click, so dragging and clicking a spot give one hue.
+                double ang = Math.Atan2(p.X - 125, -(p.Y - 125));
                 if (ang < 0) { ang += 2 * Math.PI; }
                 ColorWheelSlider.Value = Math.Round(180 * ang / Math.PI, 0) % 360;
                 double _ang = ColorWheelSlider.Value;
@@ -445,10 +444,9 @@ namespace ArmouryKeyboard
                 // Ignores moves that leave the triangle grid so the selector stays inside it.
                 if (null == TriangleGrid.InputHitTest(hitPosition)) { return; }
 
-                // Unlike a click, no radius offset is applied here, so HSLtoRGB reads a point 3
-                // pixels off the cursor.
-                Canvas.SetLeft(InnerSelectBtn, p.X);
-                Canvas.SetTop(InnerSelectBtn, p.Y);
+                // As on a click, the button is centred on the cursor by its radius.
+                Canvas.SetLeft(InnerSelectBtn, p.X - INNER_BUTTON_RADIUS);
+                Canvas.SetTop(InnerSelectBtn, p.Y - INNER_BUTTON_RADIUS);
 
                 triangleColor = HSLtoRGB();
             }
