@@ -337,7 +337,7 @@ int HidP_GetCaps(void *preparsed, int16_t *caps)
     return HIDP_STATUS_SUCCESS;
 }
 
-int HidD_FreePreparsedData(void **preparsed)
+int HidD_FreePreparsedData(void *preparsed)
 {
     return 1;
 }

@@ -84,6 +84,27 @@ namespace Tests
         public void FirmwareVersionIsPrintedFromTheVersionPage()
         {
             Assert.Equal("1.03.05", Interface.getInstance().getFwVersion());
+
+            Protocol.getInstance().getHidHandle(VID, 0x1821, USAGE, USAGEPAGE);
+            Assert.Equal("", Interface.getInstance().getFwVersion());
+        }
+
+        [Fact]
+        public void RepliesWithTheErrorStatusReportFailure()
+        {
+            // The keyboard has no information page 0x21 and no flash past 0x20000.
+            Assert.False(Protocol.getInstance().getInfo(0x21, out _));
+
+            ProtocolInfo range = new ProtocolInfo();
+            range.addressCmd.byteLength = BitConverter.GetBytes(0x30000);
+            Assert.False(Protocol.getInstance().addressCommand(ProtocolDefine.ERASE_FLASH, range, out _));
+            Assert.False(Protocol.getInstance().addressCommand(ProtocolDefine.GET_CHECKSUM, range, out _));
+
+            Assert.True(Protocol.getInstance().setFlashWritePoint(ProtocolDefine.VERSION_BLOCK, new ProtocolInfo()));
+            bool accepted = true;
+            for (int i = 0; accepted && i <= 0x20000 / 52; i++)
+                accepted = Protocol.getInstance().writeToFlash(new byte[52], 0);
+            Assert.False(accepted);
         }
 
         [Fact]

@@ -12,9 +12,11 @@ namespace Tests
             string value = (Environment.TickCount & 0xFFFF).ToString();
             Config.getInstance().setConfig("Lighting", "Color R", value);
             Config.getInstance().setConfig("Lighting", "Color G", "7");
+            Config.getInstance().setConfig("Test", "Long", new string('x', 300));
 
             Assert.Equal(value, Config.getInstance().getConfig("lighting", "color r"));
             Assert.Equal("7", Config.getInstance().getConfig("Lighting", "Color G"));
+            Assert.Equal(new string('x', 300), Config.getInstance().getConfig("Test", "Long"));
             Assert.Equal("0", Config.getInstance().getConfig("Lighting", "Never Written"));
             Assert.Equal("0", Config.getInstance().getConfig("No Such Section", "Color R"));
         }

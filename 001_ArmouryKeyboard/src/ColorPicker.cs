@@ -304,6 +304,9 @@ namespace ArmouryKeyboard
 
             double dblS = (2 * 37.5 - selectPoint.X - TriangleGrid.Height / 2 * dblK) / (2 * 37.5);
             double dblL = (selectPoint.Y - TriangleGrid.Width / 2 * dblJ) / TriangleGrid.Height;
+            // A point outside the triangle takes the colour of its nearest edge.
+            dblS = Math.Max(0, Math.Min(1, dblS));
+            dblL = Math.Max(0, Math.Min(1, dblL));
 
             //計算i
 
@@ -315,8 +318,8 @@ namespace ArmouryKeyboard
 
             double dblj = 2 * dblL - dbli;
 
-            // With no saturation every channel equals lightness. Convert.ToByte throws if the
-            // scaled value falls outside 0..255, and the callers swallow that exception.
+            // With no saturation every channel equals lightness. With S and L in 0..1 every
+            // scaled value stays in 0..255.
             if (dblS == 0)
             {
                 colorSet.R = Convert.ToByte(dblL * 255);

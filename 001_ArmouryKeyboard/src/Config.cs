@@ -39,7 +39,7 @@ namespace ArmouryKeyboard
         /// </summary>
         public string getConfig(string strSection, string strKey)
         {
-            StringBuilder temp = new StringBuilder();
+            StringBuilder temp = new StringBuilder(512);
             // A missing section or key yields "0", so an absent setting reads the same as a stored
             // "0".
             GetPrivateProfileString(strSection, strKey, "0", temp, 512,INI_PATH);

@@ -142,7 +142,7 @@ namespace ArmouryKeyboard
         private static extern int HidP_GetCaps(IntPtr PreparsedData, out HidCaps Capabilities);
 
         [DllImport("HID.dll", CharSet = CharSet.Auto)]
-        private static extern bool HidD_FreePreparsedData(ref IntPtr PreparsedData);
+        private static extern bool HidD_FreePreparsedData(IntPtr PreparsedData);
 
         [DllImport("setupapi.dll", SetLastError = true)]
         protected static extern int SetupDiDestroyDeviceInfoList(IntPtr lpInfoSet);
@@ -199,7 +199,7 @@ namespace ArmouryKeyboard
             IntPtr PreparsedData = IntPtr.Zero;
             HidD_GetPreparsedData(DeviceHandle, ref PreparsedData);
             HidP_GetCaps(PreparsedData, out Capabilities);
-            HidD_FreePreparsedData(ref PreparsedData);
+            HidD_FreePreparsedData(PreparsedData);
         }
 
         /// <summary>
@@ -248,11 +248,8 @@ namespace ArmouryKeyboard
                     if (-1 != hFile.ToInt32())
                     {
                         Attributes.Size = (UInt16)Marshal.SizeOf(Attributes);
-                        // bReturn is also the loop condition, so a failed attribute query ends the
-                        // scan as well.
-                        bReturn = HidD_GetAttributes(hFile, out Attributes);
-
-                        if (bReturn)
+                        // A failed attribute query skips this device, and the scan goes on.
+                        if (HidD_GetAttributes(hFile, out Attributes))
                         {
                             GetDeviceCapabilities(hFile, ref Capabilities);
 
@@ -263,6 +260,8 @@ namespace ArmouryKeyboard
                                 // matches the int 65280 that a numeric compare would reject.
                                 if (string.Format("0x{0:x2}", Capabilities.Usage).Equals(string.Format("0x{0:x2}", iUsage)) && string.Format("0x{0:x2}", Capabilities.UsagePage).Equals(string.Format("0x{0:x2}", iUsagePage)))
                                 {
+                                    CloseHandle(hFile);
+                                    SetupDiDestroyDeviceInfoList(hInfoSet);
                                     // Entries 0 and 7 both hold the device path. IDs are decimal,
                                     // and entry 5 joins them: 0x0B05 and 0x1823 give "2821" +
                                     // "6179" = "28216179".

@@ -58,6 +58,8 @@ namespace ArmouryKeyboard
 			// getInfo(0x1) reports which info page holds the running firmware's details. That page
 			// is read next as 0x20 plus the index.
 			bool b = Protocol.getInstance().getInfo(0x1, out Out);
+            if (!b)
+                return String.Empty;
 			// Only two bytes are copied into a zeroed 4-byte buffer, so ToInt32 reads a 16-bit
 			// little-endian index: bytes 03 00 give 3, which means page 0x23.
 			byte[] byteAPFWInfoInPage0 = new byte[4];
@@ -65,6 +67,8 @@ namespace ArmouryKeyboard
             int iapFWInfoInPage0 = BitConverter.ToInt32(byteAPFWInfoInPage0, 0);
 
             b = Protocol.getInstance().getInfo((0x20 + iapFWInfoInPage0), out Out);
+            if (!b)
+                return String.Empty;
             int iCurrentRelease = Convert.ToInt32(Out.fwInfo.byteRelease);
             int iCurrentDef = Convert.ToInt32(Out.fwInfo.byteDef);
             int iCurrentVersion = BitConverter.ToInt32(Out.fwInfo.byteVersion, 0);
@@ -126,11 +130,11 @@ namespace ArmouryKeyboard
           
             
 
-            StringBuilder strTemp1 = new StringBuilder();
-            StringBuilder strTemp2 = new StringBuilder();
-            StringBuilder strTemp3 = new StringBuilder();
-            StringBuilder strTemp4 = new StringBuilder();
-            StringBuilder strTemp5 = new StringBuilder();
+            StringBuilder strTemp1 = new StringBuilder(512);
+            StringBuilder strTemp2 = new StringBuilder(512);
+            StringBuilder strTemp3 = new StringBuilder(512);
+            StringBuilder strTemp4 = new StringBuilder(512);
+            StringBuilder strTemp5 = new StringBuilder(512);
             GetPrivateProfileString("IAP", "Layout", "0", strTemp1, 512, strIniPath);
             GetPrivateProfileString("VER", "Name", "", strTemp2, 512, strIniPath);
             GetPrivateProfileString("VER", "Release", "0x00", strTemp3, 512, strIniPath);
@@ -536,16 +540,19 @@ namespace ArmouryKeyboard
         {
             bool isSucc = false;
             // Remote control is enabled before any effect data is written.
-            Protocol.getInstance().enableRemoteControl(0x1);
+            isSucc = Protocol.getInstance().enableRemoteControl(0x1);
+            if (!isSucc)
+                return false;
             ProtocolInfo protocolInfo = new ProtocolInfo();
             // Needs at least one element. The selected effect comes from the first entry only.
             protocolInfo.effectChoose.byteSelectedEffect = effectModeData[0].byteSelectedEffect;
-            Protocol.getInstance().setWritableData(0x28, protocolInfo);
+            isSucc = Protocol.getInstance().setWritableData(0x28, protocolInfo);
+            if (!isSucc)
+                return false;
 
             protocolInfo.effectModeData = effectModeData;
             // protocolInfo is reused, so this write still carries the effectChoose set above.
-            Protocol.getInstance().setWritableData(0x2C, protocolInfo);
-            return true;
+            return Protocol.getInstance().setWritableData(0x2C, protocolInfo);
         }
 
 

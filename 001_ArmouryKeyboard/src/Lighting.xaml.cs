@@ -14,8 +14,8 @@ namespace ArmouryKeyboard
     public partial class Lighting : UserControl
     {
         /// <summary>
-        /// Set only while the picker writes R, G and B, so OnTextChanged knows not to re-validate
-        /// those writes.
+        /// Set only while the picker or the stored settings write R, G and B, so OnTextChanged
+        /// knows not to re-validate those writes one channel at a time.
         /// </summary>
         private bool bUsingPicker = false;
         /// <summary>
@@ -53,11 +53,14 @@ namespace ArmouryKeyboard
                 // edits are dropped when the user leaves and comes back. Convert.ToInt32 throws if
                 // a stored value is not a number.
                 lvEffect.SelectedIndex = Convert.ToInt32(Config.getInstance().getConfig("Lighting", "Effect Index"));
-                // These writes raise TextChanged, so stored colors go through the same triangle
-                // check as typed ones.
+                // The three channels are written with the field check held off, then the stored
+                // color goes through the same triangle check as a typed one, as a whole.
+                bUsingPicker = true;
                 ucColorR.setValue(Convert.ToInt32(Config.getInstance().getConfig("Lighting", "Color R")));
                 ucColorG.setValue(Convert.ToInt32(Config.getInstance().getConfig("Lighting", "Color G")));
                 ucColorB.setValue(Convert.ToInt32(Config.getInstance().getConfig("Lighting", "Color B")));
+                bUsingPicker = false;
+                OnTextChanged(ucColorR.tbColor, null);
             }
             else { }
         }

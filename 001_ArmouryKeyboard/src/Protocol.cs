@@ -254,9 +254,9 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            // A reply whose first byte is 0xFF is treated as an error and returns before parsing.
-            // bRet is still true in that case, so callers get true with an empty kbInfo.
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            // A reply whose first byte is 0xFF is treated as an error and returns false before
+            // parsing.
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             int i;
             if (iType == ProtocolDefine.GET_INFO_IAP_FW_INFO)
@@ -339,9 +339,9 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            // As with the other commands, a reply starting with 0xFF skips parsing but still
-            // returns true.
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            // As with the other commands, a reply starting with 0xFF skips parsing and returns
+            // false.
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             int i;
             if (iType == ProtocolDefine.GET_TARGET_INDEX)
@@ -379,7 +379,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
@@ -397,7 +397,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
@@ -417,7 +417,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             if (iType == ProtocolDefine.CONSTANT_VALUE_PROTOCOL)
             {
@@ -530,7 +530,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
@@ -551,14 +551,14 @@ namespace ArmouryKeyboard
             if (iType == ProtocolDefine.WRITABLE_DATA_MODE_DATA)
             {
                 ProtocolInfo protocolInfo = new ProtocolInfo();
-                getWritableData(ProtocolDefine.WRITABLE_DATA_EFFECT_CHOOSE, out protocolInfo);
+                if (!getWritableData(ProtocolDefine.WRITABLE_DATA_EFFECT_CHOOSE, out protocolInfo)) return false;
                 byteOut[4] = protocolInfo.effectChoose.byteSelectedEffect; // Selected effect
             }
             bRet = m_InterruptTransfer_Write(byteOut, byteOut.Length);
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             if (iType == ProtocolDefine.WRITABLE_DATA_PROFILE)
             {
@@ -652,7 +652,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
@@ -678,7 +678,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             if (iType == ProtocolDefine.GET_CHECKSUM)
             {
@@ -710,7 +710,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
@@ -734,7 +734,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             Array.Copy(byteIn, 4, kbInfo.flashWritePoint.byteFlashWritePoint, 0, 4);
 
@@ -770,7 +770,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
@@ -817,7 +817,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
@@ -836,7 +836,7 @@ namespace ArmouryKeyboard
             if (bRet == false) return bRet;
 
             bRet = m_InterruptTransfer_Read(byteIn, byteIn.Length);
-            if (bRet == false || byteIn[0] == 0xFF) return bRet;
+            if (bRet == false || byteIn[0] == 0xFF) return false;
 
             return bRet;
         }
