@@ -466,8 +466,11 @@ namespace Lan
                 //  Chinese - Simplified
                 case 2052:
 
-                    // 2052 has the same primary language as the ids of the traditional Chinese
-                    // branch: 2052 & 0x3FF = 4, as for 1028, 3076 and 4100. Only the sublanguage
+                //  Chinese - Singapore
+                case 4100:
+
+                    // 2052 and 4100 have the same primary language as the ids of the traditional
+                    // Chinese branch: 2052 & 0x3FF = 4, as for 1028 and 3076. Only the sublanguage
                     // tells them apart. A Chinese id must therefore be listed in the branch it
                     // belongs to; matching on the primary language alone would merge the two
                     // branches.
@@ -1031,12 +1034,9 @@ namespace Lan
                 //  Chinese - Hong Kong
                 case 3076:
 
-                //  Chinese - Singapore
-                case 4100:
-
-                    // Three ids share this branch through stacked labels with no statements
-                    // between them: 1028, 3076 and 4100. The comments between the labels are not
-                    // statements, so the labels still run together into this one section.
+                    // Two ids share this branch through stacked labels with no statements between
+                    // them: 1028 and 3076. The comment between the labels is not a statement, so
+                    // the labels still run together into this one section.
                     FontName = "Arial  Regular";
                     Text124 = "ROG Armoury";
                     Text125 = "Button";
@@ -1380,13 +1380,13 @@ namespace Lan
                     Text181 = "Media Player";
                     Text182 = "Play";
                     Text183 = "Arrêt";
-                    Text184 = "Réglez l'accélération ou la décélération pour augmenter ou baisser la valeur DPI de votre souris lorsque la vitesse de cette dernière atteint la valeur limite.";
-                    Text185 = "La fréquence  de scrutation correspond aux intervalles auxquels l'ordinateur récupère les données de votre souris. Un intervalle élevé peut améliorer la précision mais consomme plus de ressources.";
-                    Text186 = "Une mise à jour est disponible pour votre dispositif.";
+                    Text184 = "La valeur DPI (Dots Per Inch - Point par Pouce en français) représente une unité de précision communément utilisée pour définir la résolution d'une souris.";
+                    Text185 = "La fonction Angle Snapping altère de manière subtile la saisie de la souris afin de garder vos lignes droites.";
+                    Text186 = "La fréquence  de scrutation correspond aux intervalles auxquels l'ordinateur récupère les données de votre souris. Un intervalle élevé peut améliorer la précision mais consomme plus de ressources.";
                     Text187 = "LIGHTING EFFECTS";
                     Text188 = "LIGHTING SWITCH";
                     Text189 = "Surface List";
-                    Text190 = "La fonction Angle Snapping altère de manière subtile la saisie de la souris afin de garder vos lignes droites.";
+                    Text190 = "Réglez l'accélération ou la décélération pour augmenter ou baisser la valeur DPI de votre souris lorsque la vitesse de cette dernière atteint la valeur limite.";
                     Text191 = "Disable load on startup";
                     Text192 = "Enable load on startup";
                     Text193 = "Avertissement";
@@ -1666,13 +1666,13 @@ namespace Lan
                     Text181 = "Media Player";
                     Text182 = "Wiedergabe";
                     Text183 = "Stopp";
-                    Text184 = "Passen Sie Beschleunigung/ Verlangsamung zum Erhöhen/ Verringern des DPI-Wertes Ihrer Maus an, wenn die Geschwindigkeit des Maussensors die Schwellwerte erreicht.";
-                    Text185 = "Die Pollingrate meint, wie häufig die Maus Informationen an den Computer sendet. Eine hohe Pollingrate kann die Präzision verbessern, erfordert jedoch mehr CPU-Ressourcen.";
-                    Text186 = "Ihr Gerät erfordert eine Firmware-Aktualisierung";
+                    Text184 = "DPI (Punkte/Zoll) meint, um wie viele Punkte sich der Zeiger am Bildschirm bewegt, wenn sich der Maussensor um ein Zoll auf dem Mauspad bewegt.";
+                    Text185 = "Winkeleinrastung ändert geschickt Ihre Mauseingabe, damit Ihre Linien gerade bleiben.";
+                    Text186 = "Die Pollingrate meint, wie häufig die Maus Informationen an den Computer sendet. Eine hohe Pollingrate kann die Präzision verbessern, erfordert jedoch mehr CPU-Ressourcen.";
                     Text187 = "LIGHTING EFFECTS";
                     Text188 = "LIGHTING SWITCH";
                     Text189 = "Surface List";
-                    Text190 = "Winkeleinrastung ändert geschickt Ihre Mauseingabe, damit Ihre Linien gerade bleiben.";
+                    Text190 = "Passen Sie Beschleunigung/ Verlangsamung zum Erhöhen/ Verringern des DPI-Wertes Ihrer Maus an, wenn die Geschwindigkeit des Maussensors die Schwellwerte erreicht.";
                     Text191 = "Disable load on startup";
                     Text192 = "Enable load on startup";
                     Text193 = "Warnung";
@@ -1944,13 +1944,13 @@ namespace Lan
                     Text181 = "Media Player";
                     Text182 = "Riproduci";
                     Text183 = "Stop";
-                    Text184 = "Regolate l'accelerazione/decelerazione per aumentare/diminuire i DPI del mouse quando il sensore di velocità del mouse raggiunge il valore di soglia.";
-                    Text185 = "La frequenza di polling indica la frequenza con la quale il mouse invia informazioni al computer. Una frequenza più elevata migliora la precisione del mouse ma richiede più risorse alla CPU.";
-                    Text186 = "Il dispositivo ha bisogno di un aggiornamento del firmware.";
+                    Text184 = "Sensitivity,or CPI (Counts per Inch) indicates how far your mouse cursor moves in relation to the physical movement of the mouse,Setting a higher CPI value will make the mouse cursor move farther across the screen, requiring less physical movement.";
+                    Text185 = "Controllo angoli modificherà leggermente l'input del mouse per mantenervi in linea retta.";
+                    Text186 = "La frequenza di polling indica la frequenza con la quale il mouse invia informazioni al computer. Una frequenza più elevata migliora la precisione del mouse ma richiede più risorse alla CPU.";
                     Text187 = "LIGHTING EFFECTS";
                     Text188 = "LIGHTING SWITCH";
                     Text189 = "Surface List";
-                    Text190 = "Controllo angoli modificherà leggermente l'input del mouse per mantenervi in linea retta.";
+                    Text190 = "Regolate l'accelerazione/decelerazione per aumentare/diminuire i DPI del mouse quando il sensore di velocità del mouse raggiunge il valore di soglia.";
                     Text191 = "Disable load on startup";
                     Text192 = "Enable load on startup";
                     Text193 = "Attenzione";
@@ -2157,7 +2157,6 @@ namespace Lan
 
                 //Korea
                 case 1042:
-                case 1066:
 
                     FontName = "Arial  Regular";
                     Text124 = "ROG Armoury";
@@ -2497,13 +2496,13 @@ namespace Lan
                     Text181 = "Media Player";
                     Text182 = "Executar";
                     Text183 = "Parar";
-                    Text184 = "Ajuste a aceleração/desaceleração para aumentar/diminuir DPI do mouse quando a velocidade do sensor do mouse atinge os limites.";
-                    Text185 = "A Taxa de resposta é a frequência com que o mouse envia informações para o computador. Taxa de resposta alta pode melhorar a precisão, mas consome mais recursos da CPU.";
-                    Text186 = "Seu dispositivo precisa de uma atualização de firmware.";
+                    Text184 = "DPI (Pontos Por Polegada) representa quantos pontos na tela o cursor se move quando o sensor do mouse se move um centímetro no mousepad.";
+                    Text185 = "Ângulo de agarramento irá alterar sutilmente sua entrada do mouse para manter suas linhas retas.";
+                    Text186 = "A Taxa de resposta é a frequência com que o mouse envia informações para o computador. Taxa de resposta alta pode melhorar a precisão, mas consome mais recursos da CPU.";
                     Text187 = "LIGHTING EFFECTS";
                     Text188 = "LIGHTING SWITCH";
                     Text189 = "Surface List";
-                    Text190 = "Ângulo de agarramento irá alterar sutilmente sua entrada do mouse para manter suas linhas retas.";
+                    Text190 = "Ajuste a aceleração/desaceleração para aumentar/diminuir DPI do mouse quando a velocidade do sensor do mouse atinge os limites.";
                     Text191 = "Disable load on startup";
                     Text192 = "Enable load on startup";
                     Text193 = "Aviso";
@@ -2773,13 +2772,13 @@ namespace Lan
                     Text181 = "Media Player";
                     Text182 = "Воспроизвести";
                     Text183 = "Стоп";
-                    Text184 = "Отрегулируйте ускорение / замедление для увеличения / уменьшения DPI мыши при достижении пороговых значений.";
-                    Text185 = "Частота опроса - частота с которой мышь передает информацию в компьютер. Высокая частота опроса может улучшить точность, но потребляет больше ресурсов процессора.";
-                    Text186 = "Устройство нуждается в обновлении прошивки.";
+                    Text184 = "DPI (точек на дюйм) представляет количество точек на которое перемещается курсор при  перемещении мыши по коврику на один дюйм.";
+                    Text185 = "Отсекание углов изменяет ввод мыши для сохранения прямых линий.";
+                    Text186 = "Частота опроса - частота с которой мышь передает информацию в компьютер. Высокая частота опроса может улучшить точность, но потребляет больше ресурсов процессора.";
                     Text187 = "LIGHTING EFFECTS";
                     Text188 = "LIGHTING SWITCH";
                     Text189 = "Surface List";
-                    Text190 = "Отсекание углов изменяет ввод мыши для сохранения прямых линий.";
+                    Text190 = "Отрегулируйте ускорение / замедление для увеличения / уменьшения DPI мыши при достижении пороговых значений.";
                     Text191 = "Disable load on startup";
                     Text192 = "Enable load on startup";
                     Text193 = "Внимание";
@@ -2866,10 +2865,10 @@ namespace Lan
                     Text075 = "Пожалуйста, установите PDF Reader";
                     Text076 = "Внимание";
                     Text077 = "Ваше программное обеспечение обновлено.";
-                    Text078 = "Нет критических обновлений для устройства.";
+                    Text078 = "Есть критическое обновление для устройства.";
                     Text079 = "ОБНОВИТЬ";
                     Text080 = "НЕТ";
-                    Text081 = "Можно обновить программное обеспечение. Пожалуйста, проверьте подключение к сети Интернет и нажмите ПОВТОРИТЬ.";
+                    Text081 = "Невозможно обновить программное обеспечение. Пожалуйста, проверьте подключение к сети Интернет и нажмите ПОВТОРИТЬ.";
                     Text082 = "Недостаточно места  для скачивания программного обеспечения. Пожалуйста, освободите хотя бы 100МБ.";
                     Text083 = "ПУСК";
                     Text084 = "Калибровка выполнена.";
@@ -3069,13 +3068,13 @@ namespace Lan
                     Text181 = "Media Player";
                     Text182 = "Reproducir";
                     Text183 = "Detener";
-                    Text184 = "Ajuste la aceleración y desaceleración para aumentar y reducir los PPP del ratón cuando la velocidad del sensor de dicho ratón alcanza los umbrales.";
-                    Text185 = "La tasa de sondeo es la frecuencia con la que el ratón envía información al equipo. Una alta tasa de sondeo puede mejorar la precisión, pero consumen más recursos de CPU.";
-                    Text186 = "El dispositivo necesita actualizar el firmware.";
+                    Text184 = "PPP (Puntos por pulgada) representa el número de puntos en pantalla que se mueve el cursor cuando el sensor del ratón se desplaza una pulgada en la alfombrilla.";
+                    Text185 = "El ajuste de ángulos alterará sutilmente la entrada del ratón para mantener las líneas rectas.";
+                    Text186 = "La tasa de sondeo es la frecuencia con la que el ratón envía información al equipo. Una alta tasa de sondeo puede mejorar la precisión, pero consumen más recursos de CPU.";
                     Text187 = "LIGHTING EFFECTS";
                     Text188 = "LIGHTING SWITCH";
                     Text189 = "Surface List";
-                    Text190 = "El ajuste de ángulos alterará sutilmente la entrada del ratón para mantener las líneas rectas.";
+                    Text190 = "Ajuste la aceleración y desaceleración para aumentar y reducir los PPP del ratón cuando la velocidad del sensor de dicho ratón alcanza los umbrales.";
                     Text191 = "Disable load on startup";
                     Text192 = "Enable load on startup";
                     Text193 = "Advertencia";
@@ -3470,7 +3469,7 @@ namespace Lan
                     Text101 = "ms";
                     Text102 = "Lütfen bir ROG Armoury aygıtı bağlayın.";
                     Text103 = "Unable to update";
-                    Text104 = "CLEAR";
+                    Text104 = "Bildirim";
                     Text105 = "Do not disconnect any ROG device or shut down your computer until the update is finished.";
                     Text106 = "ROG cihazlarınız için önemli bir güncelleme bulunuyor.";
                     Text107 = "Ready to Update.\nwant to update now?";

@@ -64,7 +64,7 @@ namespace Lan
                                 ComboBoxItem External = (ComboBoxItem)ComChild.Items[Tags];
                                 // The font is applied whether or not a translation is found.
                                 External.FontFamily = new System.Windows.Media.FontFamily(FontName);
-                                External.Content = PathTextUI(External.Content.ToString());
+                                if (External.Content != null) External.Content = PathTextUI(External.Content.ToString());
                             }
                         }
                 }
@@ -78,7 +78,7 @@ namespace Lan
                             {
                                 ListBoxItem External = (ListBoxItem)ComChild.Items[Tags];
                                 External.FontFamily = new System.Windows.Media.FontFamily(FontName);
-                                External.Content = PathTextUI(External.Content.ToString());
+                                if (External.Content != null) External.Content = PathTextUI(External.Content.ToString());
                             }
                         }
                 }
@@ -122,7 +122,7 @@ namespace Lan
 
                     RadioChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
 
-                    if (RadioChild.Content.ToString() != "")
+                    if (RadioChild.Content != null && RadioChild.Content.ToString() != "")
                         RadioChild.Content = PathTextUI(RadioChild.Content.ToString());
 
                 }
@@ -145,8 +145,8 @@ namespace Lan
                     try
                     {
                         // Content and tooltip share one try, so a failure on the content also
-                        // leaves the tooltip untranslated.
-                        if (ButtonChild.Content.ToString() != "") ButtonChild.Content = PathTextUI(ButtonChild.Content.ToString());
+                        // leaves the tooltip untranslated. A button with no content goes on to its tooltip.
+                        if (ButtonChild.Content != null && ButtonChild.Content.ToString() != "") ButtonChild.Content = PathTextUI(ButtonChild.Content.ToString());
 
                         if (ButtonChild.ToolTip != null)
                             ButtonChild.ToolTip = PathTextUI(ButtonChild.ToolTip.ToString());
@@ -173,8 +173,8 @@ namespace Lan
 
                     if (MenuPrincipal.Items.Count != 0) for (int Tag = 0; MenuPrincipal.Items.Count > Tag; Tag++)
                         {
-                            // Every top-level menu item must be a MenuItem, or the cast throws.
-                            SetMenuItemText((MenuItem)MenuPrincipal.Items[Tag]);
+                            // Top-level entries that are not MenuItem, such as a Separator, are skipped.
+                            if (MenuPrincipal.Items[Tag] is MenuItem) SetMenuItemText((MenuItem)MenuPrincipal.Items[Tag]);
                         }
                 }
 
@@ -214,20 +214,21 @@ namespace Lan
         {
             // Each menu item gets the font even when its header is empty.
             Control.FontFamily = new System.Windows.Media.FontFamily(FontName);
-            if (Control.Header.ToString() != "") Control.Header = PathTextUI(Control.Header.ToString());
+            if (Control.Header != null && Control.Header.ToString() != "") Control.Header = PathTextUI(Control.Header.ToString());
 
             for (int i = 0; Control.Items.Count > i; i++)
             {
-                // Sub-items must be MenuItem as well; the recursive call reaches every deeper
-                // level.
-                MenuItem Temporal = (MenuItem)Control.Items[i];
+                // Sub-items that are not MenuItem, such as a Separator, are skipped; the recursive
+                // call reaches every deeper level.
+                MenuItem Temporal = Control.Items[i] as MenuItem;
+                if (Temporal == null) continue;
 
                 SetMenuItemText(Temporal);
                 if (Temporal.Items.Count > 0)
                 {
                     for (int j = 0; j < Temporal.Items.Count; j++)
                     {
-                        SetMenuItemText((MenuItem)Temporal.Items[j]);
+                        if (Temporal.Items[j] is MenuItem) SetMenuItemText((MenuItem)Temporal.Items[j]);
                     }
                 }
             }

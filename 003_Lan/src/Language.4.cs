@@ -757,7 +757,7 @@ namespace Lan
         static string[] B86 = { "Keyboard Equal Sign", "86" };
         static string[] B87 = { "Keyboard Int'l 1", "87" };
         static string[] B88 = { "Keyboard Intl'2", "88" };
-        static string[] B89 = { "Keyboard Int'l 2", "89" };
+        static string[] B89 = { "Keyboard Int'l 3", "89" };
         static string[] B8A = { "Keyboard Int'l 4", "8A" };
         static string[] B8B = { "Keyboard Int'l 5", "8B" };
         static string[] B8C = { "Keyboard Int'l 6", "8C" };
