@@ -143,18 +143,23 @@ namespace ChildUI
             // Data[0] is used as the file path and Data[2] as the stored name.
             string[] Data = WinFormControls.SelectLinkFile(true);
 
-            // With an empty path nothing is written and the checkbox keeps its state.
+            // With an empty path the box is unchecked again, which stores no link.
             if (Data[0] == string.Empty)
             {
+                this.LinkC.IsChecked = false;
                 return;
             }
 
             // Key names embed the profile number; profile 3 gives Profile3LinkON, Profile3LinkName
-            // and Profile3LinkPath. LinkON is written first, so if a later write fails it reads
-            // TRUE next to the previous name or path.
-            this.SetRegSetting("Profile" + this.NowProfile + "LinkON", "TRUE");
-            this.SetRegSetting("Profile" + this.NowProfile + "LinkName", Data[2]);
-            this.SetRegSetting("Profile" + this.NowProfile + "LinkPath", Data[0]);
+            // and Profile3LinkPath. If a write fails, the box is unchecked again, which overwrites
+            // what was written.
+            if (!(this.SetRegSetting("Profile" + this.NowProfile + "LinkON", "TRUE")
+                && this.SetRegSetting("Profile" + this.NowProfile + "LinkName", Data[2])
+                && this.SetRegSetting("Profile" + this.NowProfile + "LinkPath", Data[0])))
+            {
+                this.LinkC.IsChecked = false;
+                return;
+            }
 
             this.MessageL.Text = Data[0];
 
