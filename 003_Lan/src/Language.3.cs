@@ -145,7 +145,8 @@ namespace Lan
                     try
                     {
                         // Content and tooltip share one try, so a failure on the content also
-                        // leaves the tooltip untranslated. A button with no content goes on to its tooltip.
+                        // leaves the tooltip untranslated. A button with no content goes on to its
+                        // tooltip.
                         if (ButtonChild.Content != null && ButtonChild.Content.ToString() != "") ButtonChild.Content = PathTextUI(ButtonChild.Content.ToString());
 
                         if (ButtonChild.ToolTip != null)
@@ -173,7 +174,8 @@ namespace Lan
 
                     if (MenuPrincipal.Items.Count != 0) for (int Tag = 0; MenuPrincipal.Items.Count > Tag; Tag++)
                         {
-                            // Top-level entries that are not MenuItem, such as a Separator, are skipped.
+                            // Top-level entries that are not MenuItem, such as a Separator, are
+                            // skipped.
                             if (MenuPrincipal.Items[Tag] is MenuItem) SetMenuItemText((MenuItem)MenuPrincipal.Items[Tag]);
                         }
                 }
