@@ -80,13 +80,13 @@ namespace ArmouryKeyboard
                             else
                             {
                                 if (((rowCount >= 74) 
-                                            && (rowCount < POSITION_Y)))
+                                            && (rowCount < 91)))
                                 {
                                     this.MakeKeyboardRow5(rowCount);
                                 }
                                 else
                                 {
-                                    if (((rowCount >= POSITION_Y) 
+                                    if (((rowCount >= 91) 
                                                 && (rowCount < SIZE)))
                                     {
                                         this.MakeKeyboardRow6(rowCount);
@@ -108,36 +108,36 @@ namespace ArmouryKeyboard
             positionX = (positionX + (index * ckKeyMargin));
             if ((index == 0))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)(POSITION_Y)));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y);
             }
             positionX = (positionX + 27);
             if (((index >= 1) 
                         && (index < 5)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)(POSITION_Y)));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y);
             }
             positionX = (positionX + 12);
             if (((index >= 5) 
                         && (index < 9)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)(POSITION_Y)));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y);
             }
             positionX = (positionX + 14);
             if (((index >= 9) 
                         && (index < 13)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)(POSITION_Y)));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y);
             }
             positionX = (positionX + 9);
             if (((index >= 13) 
                         && (index < 16)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)(POSITION_Y)));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y);
             }
         }
         
@@ -152,28 +152,28 @@ namespace ArmouryKeyboard
             if (((index >= 16) 
                         && (index < 29)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             if ((index == 29))
             {
                 this.ckKey[index].Width = 42;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 35);
             if (((index >= 30) 
                         && (index < 33)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 10);
             if (((index >= 33) 
                         && (index < 37)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
         }
         
@@ -188,42 +188,42 @@ namespace ArmouryKeyboard
             if ((index == 37))
             {
                 this.ckKey[index].Width = 28;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 15);
             if (((index >= 38) 
                         && (index < 50)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX - 3);
             if ((index == 50))
             {
                 this.ckKey[index].Width = 30;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 23);
             if (((index >= 51) 
                         && (index < 54)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 10);
             if (((index >= 54) 
                         && (index < 57)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             if ((index == 57))
             {
                 this.ckKey[index].Height = 42;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
         }
         
@@ -238,29 +238,29 @@ namespace ArmouryKeyboard
             if ((index == 58))
             {
                 this.ckKey[index].Width = 37;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 21);
             if (((index >= 59) 
                         && (index < 70)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX - 1);
             if ((index == 70))
             {
                 this.ckKey[index].Width = 49;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 129);
             if (((index >= 71) 
                         && (index < 74)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
         }
         
@@ -275,42 +275,41 @@ namespace ArmouryKeyboard
             if ((index == 74))
             {
                 this.ckKey[index].Width = 50;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 34);
             if (((index >= 75) 
                         && (index < 85)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 1);
             if ((index == 85))
             {
                 this.ckKey[index].Width = 60;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 79);
             if ((index == 86))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 35);
             if (((index >= 87) 
                         && (index < 90)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
-            int temp = positionX;
             if ((index == 90))
             {
                 this.ckKey[index].Height = 47;
-                Canvas.SetLeft(this.ckKey[index], ((double)(temp)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
         }
         
@@ -320,82 +319,82 @@ namespace ArmouryKeyboard
             int ckKeyMargin = 12;
             int positionY = 142;
             int positionX = ((POSITION_X 
-                        + ((index - POSITION_Y) * ckKeyWidth)) 
-                        + ((index - POSITION_Y) * ckKeyMargin));
-            if ((index == POSITION_Y))
+                        + ((index - 91) * ckKeyWidth)) 
+                        + ((index - 91) * ckKeyMargin));
+            if ((index == 91))
             {
                 this.ckKey[index].Width = 30;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 15);
             if ((index == 92))
             {
                 this.ckKey[index].Width = 14;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX - 1);
             if ((index == 93))
             {
                 this.ckKey[index].Width = 22;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 7);
             if ((index == 94))
             {
                 this.ckKey[index].Width = 157;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 140);
             if ((index == 95))
             {
                 this.ckKey[index].Width = 24;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 7);
             if ((index == 96))
             {
                 this.ckKey[index].Width = 16;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 1);
             if ((index == 97))
             {
                 this.ckKey[index].Width = 16;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 1);
             if ((index == 98))
             {
                 this.ckKey[index].Width = 29;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 22);
             if (((index >= 99) 
                         && (index < 102)))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 8);
             if ((index == 102))
             {
                 this.ckKey[index].Width = 41;
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
             positionX = (positionX + 27);
             if ((index == 103))
             {
-                Canvas.SetLeft(this.ckKey[index], ((double)(positionX)));
-                Canvas.SetTop(this.ckKey[index], ((double)((POSITION_Y + positionY))));
+                Canvas.SetLeft(this.ckKey[index], positionX);
+                Canvas.SetTop(this.ckKey[index], POSITION_Y + positionY);
             }
         }
         
