@@ -54,42 +54,34 @@ namespace ArmouryKeyboard
         /// </summary>
         public String getFwVersion()
         {
-            ProtocolInfo Out;
+            ProtocolInfo protocolInfo;
 			// getInfo(0x1) reports which info page holds the running firmware's details. That page
 			// is read next as 0x20 plus the index.
-			bool b = Protocol.getInstance().getInfo(0x1, out Out);
-            if (!b)
+			bool isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_AP_FW_REMAP, out protocolInfo);
+            if (!isSucc)
                 return String.Empty;
 			// Only two bytes are copied into a zeroed 4-byte buffer, so ToInt32 reads a 16-bit
 			// little-endian index: bytes 03 00 give 3, which means page 0x23.
 			byte[] byteAPFWInfoInPage0 = new byte[4];
-            Array.Copy(Out.fwInfo.byteApFwInfo, 0, byteAPFWInfoInPage0, 0, 2);
+            Array.Copy(protocolInfo.fwInfo.byteApFwInfo, 0, byteAPFWInfoInPage0, 0, 2);
             int iapFWInfoInPage0 = BitConverter.ToInt32(byteAPFWInfoInPage0, 0);
 
-            b = Protocol.getInstance().getInfo((0x20 + iapFWInfoInPage0), out Out);
-            if (!b)
+            isSucc = Protocol.getInstance().getInfo((ProtocolDefine.GET_INFO_VERSION_PAGE_0 + iapFWInfoInPage0), out protocolInfo);
+            if (!isSucc)
                 return String.Empty;
-            int iCurrentRelease = Convert.ToInt32(Out.fwInfo.byteRelease);
-            int iCurrentDef = Convert.ToInt32(Out.fwInfo.byteDef);
-            int iCurrentVersion = BitConverter.ToInt32(Out.fwInfo.byteVersion, 0);
-
-            byte[] sizePerPage = new byte[4];
-            Array.Copy(Out.fwInfo.byteSizeThisPage, 0, sizePerPage, 0, 2);
-            int iSizePerPage = BitConverter.ToInt32(sizePerPage, 0);
-
 
             // Printed from byte 2 down to byte 0, with bytes 1 and 0 padded to two digits: {5, 3,
             // 1} gives "1.03.05".
-            String strTemp10 = Convert.ToInt32(Out.fwInfo.byteVersion[2]).ToString();
-            String strTemp11 = Convert.ToInt32(Out.fwInfo.byteVersion[1]).ToString();
-            String strTemp12 = Convert.ToInt32(Out.fwInfo.byteVersion[0]).ToString();
-            if (Convert.ToInt32(Out.fwInfo.byteVersion[1]) < 10)
-                strTemp11 = "0" + strTemp11;
+            String strMajor = protocolInfo.fwInfo.byteVersion[2].ToString();
+            String strMinor = protocolInfo.fwInfo.byteVersion[1].ToString();
+            String strRevision = protocolInfo.fwInfo.byteVersion[0].ToString();
+            if (protocolInfo.fwInfo.byteVersion[1] < 10)
+                strMinor = "0" + strMinor;
      
-            if (Convert.ToInt32(Out.fwInfo.byteVersion[0]) < 10)
-                strTemp12 = "0" + strTemp12;
+            if (protocolInfo.fwInfo.byteVersion[0] < 10)
+                strRevision = "0" + strRevision;
  
-            return strTemp10 + "." + strTemp11 + "." + strTemp12;
+            return strMajor + "." + strMinor + "." + strRevision;
         }
 
         /// <summary>
@@ -102,15 +94,15 @@ namespace ArmouryKeyboard
             String strDefaultPath = "";
             // iMethod 1 picks the image folder next to the executable by target: 0 gives
             // Upgrade_KB\80P, 1 gives Upgrade_KB\20P.
-            if (iMethod == 1)
+            if (iMethod == ProtocolDefine.LOCAL_UPGRADE)
             {
-                if (iTarget == 0)
+                if (iTarget == ProtocolDefine.KEYBOARD_80P)
                     strDefaultPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\Upgrade_KB\\80P";
-                else if (iTarget == 1)
+                else if (iTarget == ProtocolDefine.KEYBOARD_20P)
                     strDefaultPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\Upgrade_KB\\20P";
                     
             }
-            else if (iMethod == 0)
+            else if (iMethod == ProtocolDefine.ONLINE_UPGRADE)
             {
             }
            
@@ -130,25 +122,25 @@ namespace ArmouryKeyboard
           
             
 
-            StringBuilder strTemp1 = new StringBuilder(512);
-            StringBuilder strTemp2 = new StringBuilder(512);
-            StringBuilder strTemp3 = new StringBuilder(512);
-            StringBuilder strTemp4 = new StringBuilder(512);
-            StringBuilder strTemp5 = new StringBuilder(512);
-            GetPrivateProfileString("IAP", "Layout", "0", strTemp1, 512, strIniPath);
-            GetPrivateProfileString("VER", "Name", "", strTemp2, 512, strIniPath);
-            GetPrivateProfileString("VER", "Release", "0x00", strTemp3, 512, strIniPath);
-            GetPrivateProfileString("VER", "Def", "0", strTemp4, 512, strIniPath);
-            GetPrivateProfileString("VER", "Version", "0", strTemp5, 512, strIniPath);
+            StringBuilder strLayout = new StringBuilder(512);
+            StringBuilder strName = new StringBuilder(512);
+            StringBuilder strRelease = new StringBuilder(512);
+            StringBuilder strDef = new StringBuilder(512);
+            StringBuilder strVersion = new StringBuilder(512);
+            GetPrivateProfileString("IAP", "Layout", "0", strLayout, 512, strIniPath);
+            GetPrivateProfileString("VER", "Name", "", strName, 512, strIniPath);
+            GetPrivateProfileString("VER", "Release", "0x00", strRelease, 512, strIniPath);
+            GetPrivateProfileString("VER", "Def", "0", strDef, 512, strIniPath);
+            GetPrivateProfileString("VER", "Version", "0", strVersion, 512, strIniPath);
 
             // m_upgradeInfo is replaced here, before any device check, and upgrade() sends
             // whatever it holds. Call checkUpgrade and act on its result before upgrade().
             m_upgradeInfo = new UpgradeInfo();
             m_upgradeInfo.iTarget = iTarget;
-            m_upgradeInfo.strName = strTemp2.ToString();
-            m_upgradeInfo.iRelease = Tools.getInstance().HexStringToInt(strTemp3.ToString());
-            m_upgradeInfo.iDef = Tools.getInstance().HexStringToInt(strTemp4.ToString());
-            m_upgradeInfo.iVersion = Tools.getInstance().HexStringToInt(strTemp5.ToString());
+            m_upgradeInfo.strName = strName.ToString();
+            m_upgradeInfo.iRelease = Tools.getInstance().HexStringToInt(strRelease.ToString());
+            m_upgradeInfo.iDef = Tools.getInstance().HexStringToInt(strDef.ToString());
+            m_upgradeInfo.iVersion = Tools.getInstance().HexStringToInt(strVersion.ToString());
             
             // Both images are read whole into memory.
             m_upgradeInfo.byteBin = File.ReadAllBytes(strBinPath);
@@ -158,23 +150,22 @@ namespace ArmouryKeyboard
             ProtocolInfo protocolInfo = new ProtocolInfo();
 
             //step 1
-            isSucc = Protocol.getInstance().getTarget(0x2, out protocolInfo);
+            isSucc = Protocol.getInstance().getTarget(ProtocolDefine.GET_MAX_TARGET_INDEX, out protocolInfo);
             if (!isSucc)
             {
                 return isSucc;
             }
-            int iMaxTargetCount = BitConverter.ToInt32(protocolInfo.target.byteMaxTargetIndex, 0);
 
             //step 1.5
-            if (m_upgradeInfo.iTarget == 0)
+            if (m_upgradeInfo.iTarget == ProtocolDefine.KEYBOARD_80P)
             {
                 // Selects the flash target on the device. The read-back through getTarget(0x0)
                 // must report the same index, or the method returns false.
-                isSucc = Protocol.getInstance().setTarget(0x0);
+                isSucc = Protocol.getInstance().setTarget(ProtocolDefine.KEYBOARD_80P);
             }
-            else if (m_upgradeInfo.iTarget == 1)
+            else if (m_upgradeInfo.iTarget == ProtocolDefine.KEYBOARD_20P)
             {
-                isSucc = Protocol.getInstance().setTarget(0x1);
+                isSucc = Protocol.getInstance().setTarget(ProtocolDefine.KEYBOARD_20P);
             }
             else
             {
@@ -185,32 +176,32 @@ namespace ArmouryKeyboard
             {
                 return isSucc;
             }
-            isSucc = Protocol.getInstance().getTarget(0x0, out protocolInfo);
+            isSucc = Protocol.getInstance().getTarget(ProtocolDefine.GET_TARGET_INDEX, out protocolInfo);
 
             if (!isSucc)
             {
                 return isSucc;
             }
-            int iTargetCount = BitConverter.ToInt32(protocolInfo.target.byteTargetIndex, 0);
-            if (m_upgradeInfo.iTarget != iTargetCount)
+            int iTargetIndex = BitConverter.ToInt32(protocolInfo.target.byteTargetIndex, 0);
+            if (m_upgradeInfo.iTarget != iTargetIndex)
             {
                 return false;
             }
 
             //step 2
-            isSucc = Protocol.getInstance().getInfo(0x0, out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_IAP_FW_INFO, out protocolInfo);
             if (!isSucc)
             {
                 return isSucc;
             }
-            isSucc = Protocol.getInstance().getInfo(0x20, out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_VERSION_PAGE_0, out protocolInfo);
             if (!isSucc)
             {
                 return isSucc;
             }
 
             //step 3
-            isSucc = Protocol.getInstance().getInfo(0x1, out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_AP_FW_REMAP, out protocolInfo);
             if (!isSucc)
 			{
 				return isSucc;
@@ -219,7 +210,7 @@ namespace ArmouryKeyboard
             Array.Copy(protocolInfo.fwInfo.byteApFwInfo, 0, byteAPFWInfoInPage0, 0, 2);
             int iapFWInfoInPage0 = BitConverter.ToInt32(byteAPFWInfoInPage0, 0);
 
-            isSucc = Protocol.getInstance().getInfo((0x20 + iapFWInfoInPage0), out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo((ProtocolDefine.GET_INFO_VERSION_PAGE_0 + iapFWInfoInPage0), out protocolInfo);
             if (!isSucc)
             {
                 return isSucc;
@@ -230,10 +221,6 @@ namespace ArmouryKeyboard
             // The four version bytes are read little-endian: {5, 3, 1, 0} gives 0x00010305 =
             // 66309, which is compared with the INI Version.
             int iCurrentVersion = BitConverter.ToInt32(protocolInfo.fwInfo.byteVersion, 0);
-
-            byte[] sizePerPage = new byte[4];
-            Array.Copy(protocolInfo.fwInfo.byteSizeThisPage, 0, sizePerPage, 0, 2);
-            int iSizePerPage = BitConverter.ToInt32(sizePerPage, 0);
 
             // Returns true when Release, Def or Version from the INI exceeds the device value,
             // tested in that order. If none exceeds it, no upgrade is offered.
@@ -279,7 +266,7 @@ namespace ArmouryKeyboard
             //step 1
             upgradeCallback.Invoke(1, (int)EnumCode.Result.UPGRADE_FW_WAITING);
             // After reset(0x00) the device is searched for under product ID 0x1821.
-            isSucc = Protocol.getInstance().reset(0x00);
+            isSucc = Protocol.getInstance().reset(ProtocolDefine.RESET_TO_IAP);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(1, (int)EnumCode.Result.UPGRADE_FW_RESET_FAIL);
@@ -314,7 +301,7 @@ namespace ArmouryKeyboard
 
             //step 10
             upgradeCallback.Invoke(10, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            isSucc = Protocol.getInstance().getInfo(0x1, out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_AP_FW_REMAP, out protocolInfo);
 
             if (!isSucc)
             {
@@ -326,24 +313,16 @@ namespace ArmouryKeyboard
             int iapFWInfoInPage0 = BitConverter.ToInt32(byteAPFWInfoInPage0, 0);
             //step 15
             upgradeCallback.Invoke(15, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            isSucc = Protocol.getInstance().getInfo((0x20 + iapFWInfoInPage0), out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo((ProtocolDefine.GET_INFO_VERSION_PAGE_0 + iapFWInfoInPage0), out protocolInfo);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(15, (int)EnumCode.Result.UPGRADE_FW_GET_INFO_FAIL3);
                 return;
             }
 
-            int iCurrentRelease = Convert.ToInt32(protocolInfo.fwInfo.byteRelease);
-            int iCurrentDef = Convert.ToInt32(protocolInfo.fwInfo.byteDef);
-            int iCurrentVersion = BitConverter.ToInt32(protocolInfo.fwInfo.byteVersion, 0);
-
-            byte[] sizePerPage = new byte[4];
-            Array.Copy(protocolInfo.fwInfo.byteSizeThisPage, 0, sizePerPage, 0, 2);
-            int iSizePerPage = BitConverter.ToInt32(sizePerPage, 0);
-
             //step 20
             upgradeCallback.Invoke(20, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            isSucc = Protocol.getInstance().getInfo(0x0, out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_IAP_FW_INFO, out protocolInfo);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(20, (int)EnumCode.Result.UPGRADE_FW_GET_INFO_FAIL0);
@@ -363,7 +342,7 @@ namespace ArmouryKeyboard
             // Only byte 1 of the length is set. All other address fields stay zero.
             _AddressCmd.addressCmd.byteLength[1] = 0xcc;
 
-            isSucc = Protocol.getInstance().addressCommand(0, _AddressCmd, out _outAddressCmd);
+            isSucc = Protocol.getInstance().addressCommand(ProtocolDefine.ERASE_FLASH, _AddressCmd, out _outAddressCmd);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(25, (int)EnumCode.Result.UPGRADE_FW_ADDRESS_CMD_FAIL0);
@@ -373,7 +352,7 @@ namespace ArmouryKeyboard
             //step30
             upgradeCallback.Invoke(30, (int)EnumCode.Result.UPGRADE_FW_WAITING);
             // protocolInfo still holds the page-0 result read at step 20.
-            isSucc = Protocol.getInstance().setFlashWritePoint(0, protocolInfo);
+            isSucc = Protocol.getInstance().setFlashWritePoint(ProtocolDefine.CODE_BLOCK, protocolInfo);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(30, (int)EnumCode.Result.UPGRADE_FW_SET_FLASH_POINT_FAIL0);
@@ -411,9 +390,9 @@ namespace ArmouryKeyboard
             Array.Copy(byteVerDataSizeTemp, 0, _AddressCmd.addressCmd.byteAddressStart, 0, 2);
             // Length is the out.bin size as four little-endian bytes; for example, 1000 gives E8
             // 03 00 00.
-            byte[] byteVerDataSizeCount = BitConverter.GetBytes(m_upgradeInfo.byteBin.Length);
-            Array.Copy(byteVerDataSizeCount, 0, _AddressCmd.addressCmd.byteLength, 0, 4);
-            isSucc = Protocol.getInstance().addressCommand(0x1, _AddressCmd, out _outAddressCmd);
+            byte[] byteBinLength = BitConverter.GetBytes(m_upgradeInfo.byteBin.Length);
+            Array.Copy(byteBinLength, 0, _AddressCmd.addressCmd.byteLength, 0, 4);
+            isSucc = Protocol.getInstance().addressCommand(ProtocolDefine.GET_CHECKSUM, _AddressCmd, out _outAddressCmd);
 
             if (!isSucc)
             {
@@ -423,7 +402,7 @@ namespace ArmouryKeyboard
 
             //step 50
             upgradeCallback.Invoke(50, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            isSucc = Protocol.getInstance().setFlashWritePoint(0x1, protocolInfo);
+            isSucc = Protocol.getInstance().setFlashWritePoint(ProtocolDefine.VERSION_BLOCK, protocolInfo);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(50, (int)EnumCode.Result.UPGRADE_FW_SET_FLASH_POINT_FAIL0);
@@ -458,7 +437,7 @@ namespace ArmouryKeyboard
             upgradeCallback.Invoke(65, (int)EnumCode.Result.UPGRADE_FW_WAITING);
             // Info pages are re-read after both writes, in the same order as before: 0x1, then
             // 0x20 plus the index.
-            isSucc = Protocol.getInstance().getInfo(0x20, out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_VERSION_PAGE_0, out protocolInfo);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(65, (int)EnumCode.Result.UPGRADE_FW_GET_INFO_FAIL1);
@@ -468,7 +447,7 @@ namespace ArmouryKeyboard
 
             //step 70
             upgradeCallback.Invoke(70, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            isSucc = Protocol.getInstance().getInfo(0x1, out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_AP_FW_REMAP, out protocolInfo);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(70, (int)EnumCode.Result.UPGRADE_FW_GET_INFO_FAIL2);
@@ -480,25 +459,18 @@ namespace ArmouryKeyboard
             //step 75
 
             upgradeCallback.Invoke(75, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            isSucc = Protocol.getInstance().getInfo((0x20 + iapFWInfoInPage0), out protocolInfo);
+            isSucc = Protocol.getInstance().getInfo((ProtocolDefine.GET_INFO_VERSION_PAGE_0 + iapFWInfoInPage0), out protocolInfo);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(75, (int)EnumCode.Result.UPGRADE_FW_GET_INFO_FAIL3);
                 return;
             }
 
-            iCurrentRelease = Convert.ToInt32(protocolInfo.fwInfo.byteRelease);
-            iCurrentDef = Convert.ToInt32(protocolInfo.fwInfo.byteDef);
-            iCurrentVersion = BitConverter.ToInt32(protocolInfo.fwInfo.byteVersion, 0);
-
-            Array.Copy(protocolInfo.fwInfo.byteSizeThisPage, 0, sizePerPage, 0, 2);
-            iSizePerPage = BitConverter.ToInt32(sizePerPage, 0);
-
             //step 80
             upgradeCallback.Invoke(80, (int)EnumCode.Result.UPGRADE_FW_WAITING);
             // After reset(0x01) the device is awaited under 0x1823, the ID DeviceInfo.get()
             // matches, with the same 20 s limit.
-            isSucc = Protocol.getInstance().reset(0x01);
+            isSucc = Protocol.getInstance().reset(ProtocolDefine.RESET_TO_AP);
             if (!isSucc)
             {
                 upgradeCallback.Invoke(80, (int)EnumCode.Result.UPGRADE_FW_RESET_FAIL1);
@@ -540,19 +512,19 @@ namespace ArmouryKeyboard
         {
             bool isSucc = false;
             // Remote control is enabled before any effect data is written.
-            isSucc = Protocol.getInstance().enableRemoteControl(0x1);
+            isSucc = Protocol.getInstance().enableRemoteControl(ProtocolDefine.REMOTE_CONTROL_MODE_FUNC_CONTROL);
             if (!isSucc)
                 return false;
             ProtocolInfo protocolInfo = new ProtocolInfo();
             // Needs at least one element. The selected effect comes from the first entry only.
             protocolInfo.effectChoose.byteSelectedEffect = effectModeData[0].byteSelectedEffect;
-            isSucc = Protocol.getInstance().setWritableData(0x28, protocolInfo);
+            isSucc = Protocol.getInstance().setWritableData(ProtocolDefine.WRITABLE_DATA_EFFECT_CHOOSE, protocolInfo);
             if (!isSucc)
                 return false;
 
             protocolInfo.effectModeData = effectModeData;
             // protocolInfo is reused, so this write still carries the effectChoose set above.
-            return Protocol.getInstance().setWritableData(0x2C, protocolInfo);
+            return Protocol.getInstance().setWritableData(ProtocolDefine.WRITABLE_DATA_MODE_DATA, protocolInfo);
         }
 
 
@@ -564,11 +536,11 @@ namespace ArmouryKeyboard
             // Writes the profile index, then reads it back. A failed write, a failed read or a
             // different index returns false.
             protocolInfo.profile.iProfileIndex = iProfileIndex;
-            isSucc = Protocol.getInstance().setWritableData(0, protocolInfo);
+            isSucc = Protocol.getInstance().setWritableData(ProtocolDefine.WRITABLE_DATA_PROFILE, protocolInfo);
             if (!isSucc)
                 return false;
 
-            isSucc = Protocol.getInstance().getWritableData(0, out protocolInfo);
+            isSucc = Protocol.getInstance().getWritableData(ProtocolDefine.WRITABLE_DATA_PROFILE, out protocolInfo);
             if (!isSucc)
                 return false;
 
@@ -583,10 +555,10 @@ namespace ArmouryKeyboard
             protocolInfo = new ProtocolInfo();
             bool isSucc = false;
 
-            // Only type 0x2C is read. Any other type returns false with an empty ProtocolInfo.
-            if (0x2C == iType)
+            // Only the mode data is read. Any other type returns false with an empty ProtocolInfo.
+            if (ProtocolDefine.WRITABLE_DATA_MODE_DATA == iType)
             {
-                isSucc = Protocol.getInstance().getWritableData(0x2C, out protocolInfo);
+                isSucc = Protocol.getInstance().getWritableData(ProtocolDefine.WRITABLE_DATA_MODE_DATA, out protocolInfo);
                 if (!isSucc)
                     return false;
             }

@@ -105,7 +105,7 @@ namespace ArmouryKeyboard
             if ((bool)e.NewValue == true)
             {
                 // Check new fw.
-                if( Interface.getInstance().checkUpgrade(0, 1) )
+                if( Interface.getInstance().checkUpgrade(ProtocolDefine.KEYBOARD_80P, ProtocolDefine.LOCAL_UPGRADE) )
                 {
                     Upgrade upgradeWindow = new Upgrade();                   
                     upgradeWindow.Owner = Window.GetWindow(this);
