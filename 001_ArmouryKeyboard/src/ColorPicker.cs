@@ -255,7 +255,7 @@ namespace ArmouryKeyboard
         /// <summary>
         /// 轉換色相
         /// </summary>
-        private double transfrom_t_C(double t_C)
+        private double transform_t_C(double t_C)
         {
             // Wraps a channel hue offset back into 0..1; it assumes the offset lies within one
             // unit of that range.
@@ -267,7 +267,7 @@ namespace ArmouryKeyboard
         /// <summary>
         /// 轉換t_C到Color_C
         /// </summary>
-        private double transfrom_t_C_to_Color_C(double p, double q, double t_C)
+        private double transform_t_C_to_Color_C(double p, double q, double t_C)
         {
             // Piecewise ramp: rises over the first sixth, holds at q until one half, falls until
             // two thirds, then stays at p.
@@ -292,9 +292,9 @@ namespace ArmouryKeyboard
             // Hue is taken from the slider as a 0..1 fraction; 360 wraps to 0.
             double H = ColorWheelSlider.Value % 360 / 360;
 
-            double t_C_R = transfrom_t_C(H + (1.0 / 3.0));
-            double t_C_G = transfrom_t_C(H);
-            double t_C_B = transfrom_t_C(H - (1.0 / 3.0));
+            double t_C_R = transform_t_C(H + (1.0 / 3.0));
+            double t_C_G = transform_t_C(H);
+            double t_C_B = transform_t_C(H - (1.0 / 3.0));
 
             // dblK and dblJ project the point onto the triangle edges; 37.5 is a quarter of the
             // 150-pixel width, so 2 * 37.5 is half the width.
@@ -328,9 +328,9 @@ namespace ArmouryKeyboard
             }
             else
             {
-                colorSet.R = Convert.ToByte(transfrom_t_C_to_Color_C(dblj, dbli, t_C_R) * 255);
-                colorSet.G = Convert.ToByte(transfrom_t_C_to_Color_C(dblj, dbli, t_C_G) * 255);
-                colorSet.B = Convert.ToByte(transfrom_t_C_to_Color_C(dblj, dbli, t_C_B) * 255);
+                colorSet.R = Convert.ToByte(transform_t_C_to_Color_C(dblj, dbli, t_C_R) * 255);
+                colorSet.G = Convert.ToByte(transform_t_C_to_Color_C(dblj, dbli, t_C_G) * 255);
+                colorSet.B = Convert.ToByte(transform_t_C_to_Color_C(dblj, dbli, t_C_B) * 255);
             }
 
             return colorSet;
@@ -379,7 +379,6 @@ namespace ArmouryKeyboard
                 if (ang < 0) { ang += 2 * Math.PI; }
                 // Rounding can produce 360, so the modulo keeps the value at 0 instead.
                 ColorWheelSlider.Value = Math.Round(180 * ang / Math.PI, 0) % 360;
-                double _ang = ColorWheelSlider.Value;
                 wheelColor = GetWheelColorElements(ang);
             }
             catch (Exception) { }
@@ -398,7 +397,6 @@ namespace ArmouryKeyboard
                 double ang = Math.Atan2(p.X - 125, -(p.Y - 125));
                 if (ang < 0) { ang += 2 * Math.PI; }
                 ColorWheelSlider.Value = Math.Round(180 * ang / Math.PI, 0) % 360;
-                double _ang = ColorWheelSlider.Value;
                 wheelColor = GetWheelColorElements(ang);
             }
             catch (Exception) { }
@@ -414,8 +412,8 @@ namespace ArmouryKeyboard
         private double HSLtoRGB_Help02(double input, double p, double q)
         {
             if (input < (1.0 / 6.0)) return p + ((q - p) * 6.0 * input);
-            var innerTernary = (0.5 <= input && input < 0.6666666666666666) ? p + ((q - p) * 6.0 * ((2.0 / 3.0) - input)) : p;
-            return ((1.0 / 6.0) <= input && input < 0.5) ? q : innerTernary;
+            if ((1.0 / 6.0) <= input && input < 0.5) return q;
+            return (0.5 <= input && input < (2.0 / 3.0)) ? p + ((q - p) * 6.0 * ((2.0 / 3.0) - input)) : p;
         }
 
         private void InnerSelect_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)

@@ -181,8 +181,7 @@ namespace ArmouryKeyboard
                 // cbSize must be the size of the fixed header, not of the whole struct: 8 on
                 // 64-bit, 5 on 32-bit, where a 4-byte size field is followed by one ANSI
                 // character. SetupAPI rejects other values.
-                oDetail.Size = (8 == IntPtr.Size) ? 8 : (5);
-                int i = Marshal.SizeOf(oDetail);
+                oDetail.Size = (8 == IntPtr.Size) ? 8 : 5;
                 if (SetupDiGetDeviceInterfaceDetail(hInfoSet, ref oInterface, ref oDetail, nRequiredSize, ref nRequiredSize, IntPtr.Zero))
                     return oDetail.DevicePath;
             }
@@ -209,32 +208,21 @@ namespace ArmouryKeyboard
         {
             IntPtr hInfoSet;
             bool bReturn;
-            bool bGetDevicePath;
             IntPtr hFile;
-            IntPtr hFile2;
-            IntPtr hFile3;
             HidCaps Capabilities = new HidCaps();
             HIDD_ATTRIBUTES Attributes = new HIDD_ATTRIBUTES();
             int i = 0;
             // HID device interface class GUID, written in Guid's hex-struct string form.
             Guid gHid = new System.Guid("{0x4D1E55B2, 0xF16F, 0x11CF, { 0x88, 0xCB, 0x00, 0x11, 0x11, 0x00, 0x00, 0x30}}");
-            hInfoSet = IntPtr.Zero;
-            hFile = IntPtr.Zero;
-            hFile2 = IntPtr.Zero;
-            hFile3 = IntPtr.Zero;
             hInfoSet = SetupDiGetClassDevs(ref gHid, null, IntPtr.Zero, DIGCF_PRESENT | DIGCF_DEVICEINTERFACE);
 
             DeviceInterfaceData oInterface = new DeviceInterfaceData();
             // Size must be set to the struct size before enumeration, or
             // SetupDiEnumDeviceInterfaces fails.
             oInterface.Size = Marshal.SizeOf(oInterface);
-            i = 0;
             do
             {
-                bGetDevicePath = false;
                 bReturn = SetupDiEnumDeviceInterfaces(hInfoSet, 0, ref gHid, (UInt32)i, ref oInterface);
-
-                UInt32 u32Value = GetLastError();
 
                 if (bReturn)
                 {
@@ -247,7 +235,7 @@ namespace ArmouryKeyboard
                     // goes on.
                     if (-1 != hFile.ToInt32())
                     {
-                        Attributes.Size = (UInt16)Marshal.SizeOf(Attributes);
+                        Attributes.Size = Marshal.SizeOf(Attributes);
                         // A failed attribute query skips this device, and the scan goes on.
                         if (HidD_GetAttributes(hFile, out Attributes))
                         {

@@ -103,10 +103,8 @@ namespace ArmouryKeyboard
                 lvItem.Style = (Style)FindResource("LvItemStyle_226x24_Dark_Red_Gradient");
                 lvItem.ApplyTemplate();
 
-                cbSwitch[i] = new CheckBox();
                 // The CheckBox comes from the item's template, so ApplyTemplate must run first or
-                // FindName finds nothing. The object created on the line above is replaced right
-                // away.
+                // FindName finds nothing.
                 cbSwitch[i] = lvItem.Template.FindName("Switch", lvItem) as CheckBox;
               
                 // Only Music Effect, CPU temperature and Custom Effect show a switch and get check
@@ -214,9 +212,7 @@ namespace ArmouryKeyboard
             }
             else if (sender == btnSave)
             {
-                EffectModeData[] arrayEffectMode = null;
-
-                arrayEffectMode = new EffectModeData[1];
+                EffectModeData[] arrayEffectMode = new EffectModeData[1];
 
                 arrayEffectMode[0] = new EffectModeData();
                 // SelectedIndex is -1 when nothing is selected, and Convert.ToByte throws on that
@@ -250,15 +246,12 @@ namespace ArmouryKeyboard
             // so this relies on that array keeping its order.
             if (sender == cbSwitch[8])
             {
-                int iSpeed = 50;
             }
             else if (sender == cbSwitch[9])
             {
-                int iSpeed = 50;
             }
             else if (sender == cbSwitch[10])
             {
-                int iSpeed = 50;
             }
         }
 
@@ -266,12 +259,12 @@ namespace ArmouryKeyboard
         {
             // Picking a set color uncovers the color controls, and picking random covers them
             // again.
-            if (sender == (System.Windows.Controls.RadioButton)rbColor)
+            if (sender == rbColor)
             {
                 imgMaskColor.Visibility = Visibility.Hidden;
             }
 
-            if (sender == (System.Windows.Controls.RadioButton)rbRandom)
+            if (sender == rbRandom)
             {
                 imgMaskColor.Visibility = Visibility.Visible;
             }
@@ -279,7 +272,7 @@ namespace ArmouryKeyboard
 
         private void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (sender == (System.Windows.Controls.ListView)this.lvEffect)
+            if (sender == this.lvEffect)
             {
                 // Each index matches an entry in EFFECT. Light gray (#c8c8c8) marks a label as
                 // active and dark gray (#4d4d4d) as inactive. imgMaskColor is shown over the color
@@ -395,7 +388,7 @@ namespace ArmouryKeyboard
 
         private void OnMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if (sender == (UserControl)ucColorPicker)
+            if (sender == ucColorPicker)
             {
                 // The flag has to be set before the three setValue calls, because each one raises
                 // TextChanged right away. If HSLtoRGB or Convert throws, the flag stays true and
@@ -403,16 +396,16 @@ namespace ArmouryKeyboard
                 bUsingPicker = true;
 
                 ColorElements ce = ucColorPicker.HSLtoRGB();
-                ucColorR.setValue(Convert.ToInt32(ce.R));
-                ucColorG.setValue(Convert.ToInt32(ce.G));
-                ucColorB.setValue(Convert.ToInt32(ce.B));
+                ucColorR.setValue(ce.R);
+                ucColorG.setValue(ce.G);
+                ucColorB.setValue(ce.B);
                
                 bUsingPicker = false;
             }
         }
         private void OnPreviewMouseMove(object sender, MouseEventArgs e)
         {
-            if (sender == (UserControl)ucColorPicker)
+            if (sender == ucColorPicker)
             {
                 try
                 {
@@ -429,9 +422,9 @@ namespace ArmouryKeyboard
                         bUsingPicker = true;
 
                         ColorElements ce = ucColorPicker.HSLtoRGB();
-                        ucColorR.setValue(Convert.ToInt32(ce.R));
-                        ucColorG.setValue(Convert.ToInt32(ce.G));
-                        ucColorB.setValue(Convert.ToInt32(ce.B));
+                        ucColorR.setValue(ce.R);
+                        ucColorG.setValue(ce.G);
+                        ucColorB.setValue(ce.B);
 
                         bUsingPicker = false;
                     }

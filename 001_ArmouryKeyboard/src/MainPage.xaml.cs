@@ -77,8 +77,7 @@ namespace ArmouryKeyboard
             Interface.getInstance().applyProfile(lvProfileOnKb.SelectedIndex);
 
             int nIdx = Convert.ToInt32 ( Config.getInstance().getConfig("Lighting", "Effect Index") );
-            EffectModeData[] effectData = null;
-            effectData = new EffectModeData[1];
+            EffectModeData[] effectData = new EffectModeData[1];
             effectData[0] = new EffectModeData();
             // Convert.ToByte throws OverflowException for values outside 0 to 255. This applies to
             // the effect index and to each colour channel.
@@ -124,20 +123,20 @@ namespace ArmouryKeyboard
             //Init profile list on kb
             for (int i = 0; i < PROFILE.Length; i++)
             {
-                ListViewItem lvApplyedProfile = new ListViewItem();
-                lvApplyedProfile.Content = PROFILE[i];
-                lvApplyedProfile.Style = (Style)FindResource("LvItemStyle_180x37_Red_Gradient_ApplyBtn");
+                ListViewItem lvAppliedProfile = new ListViewItem();
+                lvAppliedProfile.Content = PROFILE[i];
+                lvAppliedProfile.Style = (Style)FindResource("LvItemStyle_180x37_Red_Gradient_ApplyBtn");
                 // ApplyTemplate builds the item's template now, so FindName can return its named
                 // parts; without it both lookups would return null.
-                lvApplyedProfile.ApplyTemplate();
+                lvAppliedProfile.ApplyTemplate();
                 // Position i in imgApply and btnLink is the same as position i in the list, so
                 // SelectedIndex can index both arrays.
-                imgApply[i] = lvApplyedProfile.Template.FindName("imgApply", lvApplyedProfile) as Image;
+                imgApply[i] = lvAppliedProfile.Template.FindName("imgApply", lvAppliedProfile) as Image;
                 imgApply[i].Visibility = Visibility.Hidden;
-                btnLink[i] = lvApplyedProfile.Template.FindName("btnLink", lvApplyedProfile) as Button;
+                btnLink[i] = lvAppliedProfile.Template.FindName("btnLink", lvAppliedProfile) as Button;
                 btnLink[i].Visibility = Visibility.Hidden;
                 btnLink[i].Click += OnClick;
-                this.lvProfileOnKb.Items.Add((ListViewItem)lvApplyedProfile);
+                this.lvProfileOnKb.Items.Add(lvAppliedProfile);
             }
         }
 
@@ -155,7 +154,7 @@ namespace ArmouryKeyboard
         {
             // Only the link button on the selected row applies a profile. The buttons on other
             // rows are hidden anyway.
-            if ((Button)sender == btnLink[lvProfileOnKb.SelectedIndex])
+            if (sender == btnLink[lvProfileOnKb.SelectedIndex])
             {
                 for (int i = 0; i < PROFILE.Length; i++)
                 {
@@ -171,7 +170,7 @@ namespace ArmouryKeyboard
         void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
         {
 
-            if ((ListView)sender == lvProfileOnKb) 
+            if (sender == lvProfileOnKb) 
             {
                 for (int i = 0; i < PROFILE.Length; i++)
                 {

@@ -33,9 +33,9 @@ namespace ArmouryKeyboard
 
         #region 外部函式
 
-        public void setColorName(string iColorName)
+        public void setColorName(string strColorName)
         {
-            tbColorName.Text = iColorName;
+            tbColorName.Text = strColorName;
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace ArmouryKeyboard
         public void setValue(int iValue)
         {
             // Clamps into 0..255: -5 shows "0", 300 shows "255".
-            if (iValue <= 0)
-                tbColor.Text = 0.ToString();
+            if (iValue <= MIN)
+                tbColor.Text = MIN.ToString();
             else if (iValue >= MAX)
                 tbColor.Text = MAX.ToString();
             else
@@ -59,10 +59,10 @@ namespace ArmouryKeyboard
         {
             // Text outside 0..255 is written back clamped before returning, so the box shows the
             // value returned. Non-numeric text makes Convert.ToInt32 throw FormatException.
-            if (Convert.ToInt32(tbColor.Text) <= 0)
+            if (Convert.ToInt32(tbColor.Text) <= MIN)
             {
-                tbColor.Text = 0.ToString();
-                return 0;
+                tbColor.Text = MIN.ToString();
+                return MIN;
             }
             else if (Convert.ToInt32(tbColor.Text) >= MAX)
             {
@@ -92,7 +92,7 @@ namespace ArmouryKeyboard
             }
             else
             {
-                if (Convert.ToInt32(tbColor.Text) <= 0)
+                if (Convert.ToInt32(tbColor.Text) <= MIN)
                     return;
                 tbColor.Text = (Convert.ToInt32(tbColor.Text) - 1).ToString();
             }
@@ -113,8 +113,8 @@ namespace ArmouryKeyboard
             }
 
             // Steps first, then clamps: 255 plus ▲ becomes 256, which is shown as 255.
-            if (Convert.ToInt32(tbColor.Text) <= 0)
-                tbColor.Text = 0.ToString();
+            if (Convert.ToInt32(tbColor.Text) <= MIN)
+                tbColor.Text = MIN.ToString();
             if (Convert.ToInt32(tbColor.Text) >= MAX)
                 tbColor.Text = MAX.ToString();
         }

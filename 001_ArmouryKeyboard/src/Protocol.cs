@@ -201,7 +201,7 @@ namespace ArmouryKeyboard
             // Opening the device in the constructor means creating the instance needs the DLL
             // present, and any failure inside surfaces as an exception from new. The bool result
             // is not kept.
-            bool bRet = getHidHandle(VID, PID, USAGE, USAGEPAGE);
+            getHidHandle(VID, PID, USAGE, USAGEPAGE);
         }
 
         public void setDllPath(string strDllPath)
@@ -562,7 +562,7 @@ namespace ArmouryKeyboard
 
             if (iType == ProtocolDefine.WRITABLE_DATA_PROFILE)
             {
-                kbInfo.profile.iProfileIndex = Convert.ToInt32(byteIn[4]);
+                kbInfo.profile.iProfileIndex = byteIn[4];
             }
             else if (iType == ProtocolDefine.WRITABLE_DATA_FUNC_SET)
             {
