@@ -36,7 +36,7 @@ namespace Tests
         static void Start()
         {
             KeyMacro.MacroCount = 1;
-            KeyMacro.initKeyDatax();
+            KeyMacro.initLastKeyboardData();
             KeyMacro.StartRecord();
         }
 
