@@ -71,12 +71,12 @@ namespace Lan
 
                 else if (Control[i].GetType().Name == "ListBox")
                 {
-                    ListBox ComChild = (ListBox)Control[i];
-                    if (ComChild.Items.Count != 0) for (int Tags = 0; ComChild.Items.Count > Tags; Tags++)
+                    ListBox ListChild = (ListBox)Control[i];
+                    if (ListChild.Items.Count != 0) for (int Tags = 0; ListChild.Items.Count > Tags; Tags++)
                         {
-                            if (ComChild.Items[Tags].GetType().Name == "ListBoxItem")
+                            if (ListChild.Items[Tags].GetType().Name == "ListBoxItem")
                             {
-                                ListBoxItem External = (ListBoxItem)ComChild.Items[Tags];
+                                ListBoxItem External = (ListBoxItem)ListChild.Items[Tags];
                                 External.FontFamily = new System.Windows.Media.FontFamily(FontName);
                                 if (External.Content != null) External.Content = PathTextUI(External.Content.ToString());
                             }
@@ -108,12 +108,12 @@ namespace Lan
                 }       
                 else if (Control[i].GetType().Name == "TextBlock")
                 {
-                    TextBlock LabelChild = (TextBlock)Control[i];
+                    TextBlock TextBlockChild = (TextBlock)Control[i];
 
-                    LabelChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
+                    TextBlockChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
 
-                    if (LabelChild.Text.ToString() != "")
-                        LabelChild.Text = PathTextUI(LabelChild.Text);
+                    if (TextBlockChild.Text != "")
+                        TextBlockChild.Text = PathTextUI(TextBlockChild.Text);
 
                 }
                 else if (Control[i].GetType().Name == "RadioButton")
@@ -128,12 +128,12 @@ namespace Lan
                 }
                 else if (Control[i].GetType().Name == "CheckBox")
                 {
-                    CheckBox RadioChild = (CheckBox)Control[i];
+                    CheckBox CheckChild = (CheckBox)Control[i];
 
-                    RadioChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
+                    CheckChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
 
-                    if (RadioChild.Content != null && RadioChild.Content.ToString() != "")
-                        RadioChild.Content = PathTextUI(RadioChild.Content.ToString());
+                    if (CheckChild.Content != null && CheckChild.Content.ToString() != "")
+                        CheckChild.Content = PathTextUI(CheckChild.Content.ToString());
 
                 }
                 else if (Control[i].GetType().Name == "Button")
@@ -163,7 +163,7 @@ namespace Lan
 
                     TextChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
 
-                    if (TextChild.Text.ToString() != "")
+                    if (TextChild.Text != "")
                         TextChild.Text = PathTextUI(TextChild.Text);
                 }
                 

@@ -102,7 +102,7 @@ namespace Lan
                         }
                     }
                 }
-                catch(Exception NoRegistry)
+                catch(Exception)
                 {
                     //如果根本沒有設定檔的話會進到這裡來
                     Regkey.SetValue("Language", Lan.ToString());
