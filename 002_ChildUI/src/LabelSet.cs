@@ -86,8 +86,8 @@ namespace ChildUI
         /// </summary>
         /// <param name="Control">Label</param>
         /// <param name="Source">路徑</param>
-        /// <param name="LC">LC</param>
-        public static void BackGround(Label Control, Uri Source, SolidColorBrush LC)
+        /// <param name="TextColor">文字顏色</param>
+        public static void BackGround(Label Control, Uri Source, SolidColorBrush TextColor)
         {
             // Each call builds a new ImageBrush, so two controls styled through this helper never
             // share a brush. The brush is assigned only after the image constructor returns.
@@ -106,11 +106,11 @@ namespace ChildUI
                         Control.Background = B;
                     }
 
-                    // The text colour is applied on its own, so a null Source with a non-null LC
-                    // still changes the foreground.
-                    if (LC != null)
+                    // The text colour is applied on its own, so a null Source with a non-null
+                    // TextColor still changes the foreground.
+                    if (TextColor != null)
                     {
-                        Control.Foreground = LC;
+                        Control.Foreground = TextColor;
                     }
 
                     B = null;
@@ -284,8 +284,8 @@ namespace ChildUI
         /// </summary>
         /// <param name="Control">TextBox</param>
         /// <param name="Source">路徑</param>
-        /// <param name="LC">LC</param>
-        public static void BackGround(TextBox Control, Uri Source, SolidColorBrush LC)
+        /// <param name="TextColor">文字顏色</param>
+        public static void BackGround(TextBox Control, Uri Source, SolidColorBrush TextColor)
         {
             ImageBrush B = new ImageBrush();
             try
@@ -294,8 +294,8 @@ namespace ChildUI
                 // both background and foreground unchanged.
                 B.ImageSource = new System.Windows.Media.Imaging.BitmapImage(Source);
                 Control.Background = B;
-                // LC is assigned with no null check, unlike in the Label overload.
-                Control.Foreground = LC;            
+                // TextColor is assigned with no null check, unlike in the Label overload.
+                Control.Foreground = TextColor;            
                 B = null;
             }
             catch (ArgumentNullException)

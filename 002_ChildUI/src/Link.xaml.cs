@@ -6,7 +6,7 @@ namespace ChildUI
     using System.Windows.Input;
     using System.Windows.Media;
 
-    /// <summary> 跨溫語言用視窗 </summary>
+    /// <summary> 連結程式用視窗 </summary>
     public partial class Link : Window
     {
         /// <summary> Profile編號 </summary>
@@ -53,14 +53,14 @@ namespace ChildUI
         /// </summary>
         /// <param name="message">訊息</param>
         /// <param name="ProfileName">Profile的名稱</param>
-        /// <param name="ProfileX">Profile的編號</param>
-        public Link(string message, string ProfileName, int ProfileX)
+        /// <param name="ProfileNumber">Profile的編號</param>
+        public Link(string message, string ProfileName, int ProfileNumber)
         {
             InitializeComponent();
             this.Profile.Text = ProfileName;
             this.MessageL.Text = message;
 
-            this.NowProfile = ProfileX;
+            this.NowProfile = ProfileNumber;
 
             // The handlers are attached before the IsChecked assignment below. That assignment
             // therefore raises Unchecked if the box was checked, which clears this profile's link
