@@ -112,7 +112,7 @@ namespace Lan
 
                     TextBlockChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
 
-                    if (TextBlockChild.Text != "")
+                    if (TextBlockChild.Text.ToString() != "")
                         TextBlockChild.Text = PathTextUI(TextBlockChild.Text);
 
                 }
@@ -163,7 +163,7 @@ namespace Lan
 
                     TextChild.FontFamily = new System.Windows.Media.FontFamily(FontName);
 
-                    if (TextChild.Text != "")
+                    if (TextChild.Text.ToString() != "")
                         TextChild.Text = PathTextUI(TextChild.Text);
                 }
                 
