@@ -55,8 +55,8 @@ namespace ArmouryKeyboard
         public String getFwVersion()
         {
             ProtocolInfo protocolInfo;
-			// getInfo(0x1) reports which info page holds the running firmware's details. That page
-			// is read next as 0x20 plus the index.
+			// GET_INFO_AP_FW_REMAP reports which info page holds the running firmware's details.
+			// That page is read next as GET_INFO_VERSION_PAGE_0 plus the index.
 			bool isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_AP_FW_REMAP, out protocolInfo);
             if (!isSucc)
                 return String.Empty;
@@ -92,8 +92,8 @@ namespace ArmouryKeyboard
             //step 0
             
             String strDefaultPath = "";
-            // iMethod 1 picks the image folder next to the executable by target: 0 gives
-            // Upgrade_KB\80P, 1 gives Upgrade_KB\20P.
+            // LOCAL_UPGRADE picks the image folder next to the executable by target: KEYBOARD_80P
+            // gives Upgrade_KB\80P, KEYBOARD_20P gives Upgrade_KB\20P.
             if (iMethod == ProtocolDefine.LOCAL_UPGRADE)
             {
                 if (iTarget == ProtocolDefine.KEYBOARD_80P)
@@ -159,7 +159,7 @@ namespace ArmouryKeyboard
             //step 1.5
             if (m_upgradeInfo.iTarget == ProtocolDefine.KEYBOARD_80P)
             {
-                // Selects the flash target on the device. The read-back through getTarget(0x0)
+                // Selects the flash target on the device. The read-back through getTarget(GET_TARGET_INDEX)
                 // must report the same index, or the method returns false.
                 isSucc = Protocol.getInstance().setTarget(ProtocolDefine.KEYBOARD_80P);
             }
@@ -216,8 +216,8 @@ namespace ArmouryKeyboard
                 return isSucc;
             }
             //Step 4
-            int iCurrentRelease = Convert.ToInt32(protocolInfo.fwInfo.byteRelease);
-            int iCurrentDef = Convert.ToInt32(protocolInfo.fwInfo.byteDef);
+            int iCurrentRelease = protocolInfo.fwInfo.byteRelease;
+            int iCurrentDef = protocolInfo.fwInfo.byteDef;
             // The four version bytes are read little-endian: {5, 3, 1, 0} gives 0x00010305 =
             // 66309, which is compared with the INI Version.
             int iCurrentVersion = BitConverter.ToInt32(protocolInfo.fwInfo.byteVersion, 0);
@@ -265,7 +265,7 @@ namespace ArmouryKeyboard
             ProtocolInfo protocolInfo = new ProtocolInfo();
             //step 1
             upgradeCallback.Invoke(1, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            // After reset(0x00) the device is searched for under product ID 0x1821.
+            // After RESET_TO_IAP the device is searched for under product ID 0x1821.
             isSucc = Protocol.getInstance().reset(ProtocolDefine.RESET_TO_IAP);
             if (!isSucc)
             {
@@ -435,8 +435,8 @@ namespace ArmouryKeyboard
 
             //step 65
             upgradeCallback.Invoke(65, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            // Info pages are re-read after both writes, in the same order as before: 0x1, then
-            // 0x20 plus the index.
+            // Info pages are re-read after both writes: the version page, then
+            // GET_INFO_AP_FW_REMAP and the page it names.
             isSucc = Protocol.getInstance().getInfo(ProtocolDefine.GET_INFO_VERSION_PAGE_0, out protocolInfo);
             if (!isSucc)
             {
@@ -468,7 +468,7 @@ namespace ArmouryKeyboard
 
             //step 80
             upgradeCallback.Invoke(80, (int)EnumCode.Result.UPGRADE_FW_WAITING);
-            // After reset(0x01) the device is awaited under 0x1823, the ID DeviceInfo.get()
+            // After RESET_TO_AP the device is awaited under 0x1823, the ID DeviceInfo.get()
             // matches, with the same 20 s limit.
             isSucc = Protocol.getInstance().reset(ProtocolDefine.RESET_TO_AP);
             if (!isSucc)

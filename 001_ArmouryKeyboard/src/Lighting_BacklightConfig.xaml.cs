@@ -40,63 +40,63 @@ namespace ArmouryKeyboard
         /// </summary>
         private void MakeKey()
         {
-            for (int rowCount = 0; rowCount < SIZE; rowCount++)
+            for (int keyIndex = 0; keyIndex < SIZE; keyIndex++)
             {
-                this.ckKey[rowCount] = new CheckBox();
-                this.tipKey[rowCount] = new ToolTip();
-                this.ckKey[rowCount].Style = this.FindResource("CheckBoxStyle_14x17_Custom_Rectangle") as Style;
-                this.tipKey[rowCount].Style = this.FindResource("TooltipStyle_131x64_Down_Black") as Style;
-                this.tipKey[rowCount].ApplyTemplate();
-                TextBlock txt = this.tipKey[rowCount].Template.FindName("Title", this.tipKey[rowCount]) as TextBlock;
+                this.ckKey[keyIndex] = new CheckBox();
+                this.tipKey[keyIndex] = new ToolTip();
+                this.ckKey[keyIndex].Style = this.FindResource("CheckBoxStyle_14x17_Custom_Rectangle") as Style;
+                this.tipKey[keyIndex].Style = this.FindResource("TooltipStyle_131x64_Down_Black") as Style;
+                this.tipKey[keyIndex].ApplyTemplate();
+                TextBlock txt = this.tipKey[keyIndex].Template.FindName("Title", this.tipKey[keyIndex]) as TextBlock;
                 txt.Text = "Automatic Effect";
-                this.ckKey[rowCount].ToolTip = this.tipKey[rowCount];
-                this.ckKey[rowCount].ApplyTemplate();
-                if (((rowCount >= 0) 
-                            && (rowCount < 16)))
+                this.ckKey[keyIndex].ToolTip = this.tipKey[keyIndex];
+                this.ckKey[keyIndex].ApplyTemplate();
+                if (((keyIndex >= 0) 
+                            && (keyIndex < 16)))
                 {
-                    this.MakeKeyboardRow1(rowCount);
+                    this.MakeKeyboardRow1(keyIndex);
                 }
                 else
                 {
-                    if (((rowCount >= 16) 
-                                && (rowCount < 37)))
+                    if (((keyIndex >= 16) 
+                                && (keyIndex < 37)))
                     {
-                        this.MakeKeyboardRow2(rowCount);
+                        this.MakeKeyboardRow2(keyIndex);
                     }
                     else
                     {
-                        if (((rowCount >= 37) 
-                                    && (rowCount < 58)))
+                        if (((keyIndex >= 37) 
+                                    && (keyIndex < 58)))
                         {
-                            this.MakeKeyboardRow3(rowCount);
+                            this.MakeKeyboardRow3(keyIndex);
                         }
                         else
                         {
-                            if (((rowCount >= 58) 
-                                        && (rowCount < 74)))
+                            if (((keyIndex >= 58) 
+                                        && (keyIndex < 74)))
                             {
-                                this.MakeKeyboardRow4(rowCount);
+                                this.MakeKeyboardRow4(keyIndex);
                             }
                             else
                             {
-                                if (((rowCount >= 74) 
-                                            && (rowCount < 91)))
+                                if (((keyIndex >= 74) 
+                                            && (keyIndex < 91)))
                                 {
-                                    this.MakeKeyboardRow5(rowCount);
+                                    this.MakeKeyboardRow5(keyIndex);
                                 }
                                 else
                                 {
-                                    if (((rowCount >= 91) 
-                                                && (rowCount < SIZE)))
+                                    if (((keyIndex >= 91) 
+                                                && (keyIndex < SIZE)))
                                     {
-                                        this.MakeKeyboardRow6(rowCount);
+                                        this.MakeKeyboardRow6(keyIndex);
                                     }
                                 }
                             }
                         }
                     }
                 }
-                this.MainCanvas.Children.Add(this.ckKey[rowCount]);
+                this.MainCanvas.Children.Add(this.ckKey[keyIndex]);
             }
         }
         
