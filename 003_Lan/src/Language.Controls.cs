@@ -12,14 +12,14 @@ namespace Lan
         {
             // An empty result means no translation exists, so the original text is kept; "Save"
             // with no entry stays "Save".
-            string strMensaje = ReturnToolTipMultiLan(Text);
-            if (strMensaje == "")
+            string strTranslated = ReturnToolTipMultiLan(Text);
+            if (strTranslated == "")
             {
                 return Text;
             }
             else
             {
-                return strMensaje;
+                return strTranslated;
             }
         }
 
@@ -55,16 +55,16 @@ namespace Lan
                 else if (Control[i].GetType().Name == "ComboBox")
                 {
                     ComboBox ComChild = (ComboBox)Control[i];
-                    if (ComChild.Items.Count != 0) for (int Tags = 0; ComChild.Items.Count > Tags; Tags++)
+                    if (ComChild.Items.Count != 0) for (int ItemIndex = 0; ComChild.Items.Count > ItemIndex; ItemIndex++)
                         {
                             // Items added as plain objects or strings are not ComboBoxItem and are
                             // skipped.
-                            if (ComChild.Items[Tags].GetType().Name == "ComboBoxItem")
+                            if (ComChild.Items[ItemIndex].GetType().Name == "ComboBoxItem")
                             {
-                                ComboBoxItem External = (ComboBoxItem)ComChild.Items[Tags];
+                                ComboBoxItem ComboItem = (ComboBoxItem)ComChild.Items[ItemIndex];
                                 // The font is applied whether or not a translation is found.
-                                External.FontFamily = new System.Windows.Media.FontFamily(FontName);
-                                if (External.Content != null) External.Content = PathTextUI(External.Content.ToString());
+                                ComboItem.FontFamily = new System.Windows.Media.FontFamily(FontName);
+                                if (ComboItem.Content != null) ComboItem.Content = PathTextUI(ComboItem.Content.ToString());
                             }
                         }
                 }
@@ -72,13 +72,13 @@ namespace Lan
                 else if (Control[i].GetType().Name == "ListBox")
                 {
                     ListBox ListChild = (ListBox)Control[i];
-                    if (ListChild.Items.Count != 0) for (int Tags = 0; ListChild.Items.Count > Tags; Tags++)
+                    if (ListChild.Items.Count != 0) for (int ItemIndex = 0; ListChild.Items.Count > ItemIndex; ItemIndex++)
                         {
-                            if (ListChild.Items[Tags].GetType().Name == "ListBoxItem")
+                            if (ListChild.Items[ItemIndex].GetType().Name == "ListBoxItem")
                             {
-                                ListBoxItem External = (ListBoxItem)ListChild.Items[Tags];
-                                External.FontFamily = new System.Windows.Media.FontFamily(FontName);
-                                if (External.Content != null) External.Content = PathTextUI(External.Content.ToString());
+                                ListBoxItem ListItem = (ListBoxItem)ListChild.Items[ItemIndex];
+                                ListItem.FontFamily = new System.Windows.Media.FontFamily(FontName);
+                                if (ListItem.Content != null) ListItem.Content = PathTextUI(ListItem.Content.ToString());
                             }
                         }
                 }
@@ -172,11 +172,11 @@ namespace Lan
                 {
                     Menu MenuPrincipal = (Menu)Control[i];
 
-                    if (MenuPrincipal.Items.Count != 0) for (int Tag = 0; MenuPrincipal.Items.Count > Tag; Tag++)
+                    if (MenuPrincipal.Items.Count != 0) for (int ItemIndex = 0; MenuPrincipal.Items.Count > ItemIndex; ItemIndex++)
                         {
                             // Top-level entries that are not MenuItem, such as a Separator, are
                             // skipped.
-                            if (MenuPrincipal.Items[Tag] is MenuItem) SetMenuItemText((MenuItem)MenuPrincipal.Items[Tag]);
+                            if (MenuPrincipal.Items[ItemIndex] is MenuItem) SetMenuItemText((MenuItem)MenuPrincipal.Items[ItemIndex]);
                         }
                 }
 
@@ -222,15 +222,15 @@ namespace Lan
             {
                 // Sub-items that are not MenuItem, such as a Separator, are skipped; the recursive
                 // call reaches every deeper level.
-                MenuItem Temporal = Control.Items[i] as MenuItem;
-                if (Temporal == null) continue;
+                MenuItem SubItem = Control.Items[i] as MenuItem;
+                if (SubItem == null) continue;
 
-                SetMenuItemText(Temporal);
-                if (Temporal.Items.Count > 0)
+                SetMenuItemText(SubItem);
+                if (SubItem.Items.Count > 0)
                 {
-                    for (int j = 0; j < Temporal.Items.Count; j++)
+                    for (int j = 0; j < SubItem.Items.Count; j++)
                     {
-                        if (Temporal.Items[j] is MenuItem) SetMenuItemText((MenuItem)Temporal.Items[j]);
+                        if (SubItem.Items[j] is MenuItem) SetMenuItemText((MenuItem)SubItem.Items[j]);
                     }
                 }
             }
