@@ -159,8 +159,9 @@ namespace ArmouryKeyboard
             //step 1.5
             if (m_upgradeInfo.iTarget == ProtocolDefine.KEYBOARD_80P)
             {
-                // Selects the flash target on the device. The read-back through getTarget(GET_TARGET_INDEX)
-                // must report the same index, or the method returns false.
+                // Selects the flash target on the device. The read-back through
+                // getTarget(GET_TARGET_INDEX) must report the same index, or the method returns
+                // false.
                 isSucc = Protocol.getInstance().setTarget(ProtocolDefine.KEYBOARD_80P);
             }
             else if (m_upgradeInfo.iTarget == ProtocolDefine.KEYBOARD_20P)
